@@ -58,7 +58,7 @@ public class AdsManager
             return;
         }
        
-        adMobAndroid.showingOverlayEvent += () => 
+        adMobIOS.showingOverlayEvent += () => 
 		{
 			Debug.Log("showingOverlayEvent");
             loaded = false;
@@ -69,20 +69,20 @@ public class AdsManager
             GAHelper.AdMobAction (AdMobAction.InterstitialShown, string.Empty);            
         };
 
-		adMobAndroid.dismissingOverlayEvent += () =>     
+		adMobIOS.dismissingOverlayEvent += () =>     
 		{
 			Debug.Log("dismissingOverlayEvent");
             
 		};
 
-		adMobAndroid.interstitialReceivedAdEvent += () =>     
+		adMobIOS.interstitialReceivedAdEvent += () =>     
 		{
             DebugConsole.Log("interstitialReceivedAdEvent");
             waiting = false;
             loaded = true;
 		};
 
-		adMobAndroid.interstitialFailedToReceiveAdEvent += (string error) =>     
+		adMobIOS.interstitialFailedToReceiveAdEvent += (string error) =>     
 		{
             DebugConsole.Log("interstitialFailedToReceiveAdEvent: " + error);
             waiting = false;
@@ -135,7 +135,7 @@ public class AdsManager
 
         if (loaded)
         {
-            adMobAndroid.showInterstitial();
+            adMobIOS.showInterstitial();
         }
         else
         {
@@ -188,6 +188,6 @@ public class AdsManager
 
         DebugConsole.Log("LoadInterstitial"); 
         waiting = true;
-        adMobAndroid.loadInterstitial(GameDefines.AdMobUnitId, DebugMode);
+        adMobIOS.loadInterstitial(GameDefines.AdMobUnitId, DebugMode);
     }
 }

@@ -3,7 +3,7 @@ using UnityEngine;
 public partial class GameLevelManagerScript : MonoBehaviour {
 
 	public void LoadLevel_109(){ //Jellie 9 // OK
-		// Grids are [row, column] with 9 rows of 9 cells, matching levelWidth and levelHeight
+		// Grids are [row, column] with 9 rows of 9 cells, matching vertical_size and horisontal_size
 		// passed to SetLevelSettings. A cell may combine several tokens joined by "|", as in
 		// "act|spp".
 		string[,] jellyField = new string[9, 9]
@@ -49,11 +49,11 @@ public partial class GameLevelManagerScript : MonoBehaviour {
 		// and the settings describe the board.
 		gameController.SetLevelSettings
 			(
-				levelWidth:		9,
-				levelHeight:	9,
-				colorsCount:	7,
-				Candies:		null,
-				jellyField:		jellyField,
+				horisontal_size:		9,
+				vertical_size:	9,
+				candyTypes:	7,
+				candies_matrix:		null,
+				gameField_matrix:		jellyField,
 				levelSettings:	bombsSettings
 			);
 			
@@ -111,15 +111,15 @@ public partial class GameLevelManagerScript : MonoBehaviour {
 		
 		VictoryConditionManager.AddVictoryCondition (new BombVictoryCondition());
 		
-		// colorsCount is 6 here against 7 in levels 109, 105, 123 and 122. Each level passes its
+		// candyTypes is 6 here against 7 in levels 109, 105, 123 and 122. Each level passes its
 		// own value, and none is shared.
 		gameController.SetLevelSettings
 			(
-				levelWidth:		9,
-				levelHeight:	9,
-				colorsCount:	6,
-				Candies:		frostingField,
-				jellyField:		jellyField,
+				horisontal_size:		9,
+				vertical_size:	9,
+				candyTypes:	6,
+				candies_matrix:		frostingField,
+				gameField_matrix:		jellyField,
 				levelSettings:	bombsSettings
 			);
 	}
@@ -175,11 +175,11 @@ public partial class GameLevelManagerScript : MonoBehaviour {
 		
 		gameController.SetLevelSettings
 			(
-				levelWidth:		9,
-				levelHeight:	9,
-				colorsCount:	7,
-				Candies:		frostingField,
-				jellyField:		jellyField,
+				horisontal_size:		9,
+				vertical_size:	9,
+				candyTypes:	7,
+				candies_matrix:		frostingField,
+				gameField_matrix:		jellyField,
 				levelSettings:	bombsSettings
 		);
 	}
@@ -217,11 +217,11 @@ public partial class GameLevelManagerScript : MonoBehaviour {
 
 		gameController.SetLevelSettings
 			(
-				levelWidth:		9,
-				levelHeight:	9,
-				colorsCount:	6,
-				Candies:		null,
-				jellyField:		jellyField,
+				horisontal_size:		9,
+				vertical_size:	9,
+				candyTypes:	6,
+				candies_matrix:		null,
+				gameField_matrix:		jellyField,
 				levelSettings:	new LevelSettings()
 		);
 	}
@@ -278,11 +278,11 @@ public partial class GameLevelManagerScript : MonoBehaviour {
 
 		gameController.SetLevelSettings
 			(
-				levelWidth:		9,
-				levelHeight:	9,
-				colorsCount:	6,
-				Candies:		Candies,
-				jellyField:		jellyField,
+				horisontal_size:		9,
+				vertical_size:	9,
+				candyTypes:	6,
+				candies_matrix:		Candies,
+				gameField_matrix:		jellyField,
 				levelSettings:	coilSettings
 			);
 	}
@@ -332,11 +332,11 @@ public partial class GameLevelManagerScript : MonoBehaviour {
 
 		gameController.SetLevelSettings
 			(
-				levelWidth:		9,
-				levelHeight:	9,
-				colorsCount:	5,
-				Candies:		Candies,
-				jellyField:		jellyField,
+				horisontal_size:		9,
+				vertical_size:	9,
+				candyTypes:	5,
+				candies_matrix:		Candies,
+				gameField_matrix:		jellyField,
 				levelSettings:	new LevelSettings()
 			);
 	}
@@ -387,11 +387,11 @@ public partial class GameLevelManagerScript : MonoBehaviour {
 
 		gameController.SetLevelSettings
 			(
-				levelWidth:		9,
-				levelHeight:	9,
-				colorsCount:	6,
-				Candies:		frostingField,
-				jellyField:		jellyField,
+				horisontal_size:		9,
+				vertical_size:	9,
+				candyTypes:	6,
+				candies_matrix:		frostingField,
+				gameField_matrix:		jellyField,
 				levelSettings:	new LevelSettings()
 			);
 	}
@@ -439,11 +439,11 @@ public partial class GameLevelManagerScript : MonoBehaviour {
 
 		gameController.SetLevelSettings
 			(
-				levelWidth:		9,
-				levelHeight:	9,
-				colorsCount:	6,
-				Candies:		frostingField,
-				jellyField:		jellyField,
+				horisontal_size:		9,
+				vertical_size:	9,
+				candyTypes:	6,
+				candies_matrix:		frostingField,
+				gameField_matrix:		jellyField,
 				levelSettings:	new LevelSettings()
 			);
 	}
@@ -478,11 +478,11 @@ public partial class GameLevelManagerScript : MonoBehaviour {
 
 		gameController.SetLevelSettings
 			(
-				levelWidth:		9,
-				levelHeight:	9,
-				colorsCount:	6,
-				Candies:		frostingField,
-				jellyField:		jellyField,
+				horisontal_size:		9,
+				vertical_size:	9,
+				candyTypes:	6,
+				candies_matrix:		frostingField,
+				gameField_matrix:		jellyField,
 				levelSettings:	new LevelSettings()
 			);
 	}
@@ -531,11 +531,11 @@ public partial class GameLevelManagerScript : MonoBehaviour {
 	
 		gameController.SetLevelSettings
 			(
-				levelWidth:		9,
-				levelHeight:	9,
-				colorsCount:	7,
-				Candies:		frostingField,
-				jellyField:		jellyField,
+				horisontal_size:		9,
+				vertical_size:	9,
+				candyTypes:	7,
+				candies_matrix:		frostingField,
+				gameField_matrix:		jellyField,
 				levelSettings:	new LevelSettings()
 			);
 	}
@@ -584,11 +584,11 @@ public partial class GameLevelManagerScript : MonoBehaviour {
 
 		gameController.SetLevelSettings
 			(
-				levelWidth:		9,
-				levelHeight:	9,
-				colorsCount:	7,
-				Candies:		frostingField,
-				jellyField:		jellyField,
+				horisontal_size:		9,
+				vertical_size:	9,
+				candyTypes:	7,
+				candies_matrix:		frostingField,
+				gameField_matrix:		jellyField,
 				levelSettings:	new LevelSettings()
 			);
 	}

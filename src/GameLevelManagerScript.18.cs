@@ -1,11 +1,8 @@
 using UnityEngine;
 
 #region --> Using directives
-using GameModeSettings = GameModeSettingsContainer.GameModeSettings;
 
-using g_cntName2Icon   = BoosterManager.Cnt_name_to_icon_container;
 
-using ItemType = HintForPlayerRepository.HintForPlayer.ItemType;
 #endregion
 
 public partial class GameLevelManagerScript : MonoBehaviour

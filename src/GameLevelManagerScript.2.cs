@@ -1,5 +1,4 @@
 using UnityEngine;
-using LevelConditions;
 
 public partial class GameLevelManagerScript : MonoBehaviour
 {

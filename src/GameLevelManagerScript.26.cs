@@ -1,6 +1,5 @@
 using UnityEngine;
 
-using JsonFx.Json;
 
 public partial class GameLevelManagerScript : MonoBehaviour {
 
@@ -72,7 +71,7 @@ public partial class GameLevelManagerScript : MonoBehaviour {
 		
 		// A fresh LevelSettings is passed with no fields set, because this level uses no candy
 		// order and no special candy production.
-		gameController.SetLevelSettings(_w, _h, amountOfCandiesType, _a, _ba, new LevelSettings());
+		gameController.SetLevelSettings((int)_h, (int)_w, amountOfCandiesType, _a, _ba, new LevelSettings());
 	}
 
 	public void LoadLevel_271(){
@@ -136,7 +135,7 @@ public partial class GameLevelManagerScript : MonoBehaviour {
 		// This assigns the same order object that was registered above.
 		settings.CandyOrderCondition = cvc;
 		
-		gameController.SetLevelSettings(_w, _h, amountOfCandiesType, _a, _ba, settings);
+		gameController.SetLevelSettings((int)_h, (int)_w, amountOfCandiesType, _a, _ba, settings);
 	}
 
 	public void LoadLevel_268(){
@@ -179,7 +178,7 @@ public partial class GameLevelManagerScript : MonoBehaviour {
 		BoosterManager.SetBoosterState(StartWithStripedAndWrapedCandyBooster.ClassName, true);
 		BoosterManager.SetBoosterState(Add5SecondBooster.ClassName, false);
 		
-		gameController.SetLevelSettings(_w, _h, amountOfCandiesType, _a, _ba, new LevelSettings());
+		gameController.SetLevelSettings((int)_h, (int)_w, amountOfCandiesType, _a, _ba, new LevelSettings());
 	}
 
 	public void LoadLevel_272(){
@@ -217,7 +216,7 @@ public partial class GameLevelManagerScript : MonoBehaviour {
 		BoosterManager.SetBoosterState(StartWithStripedAndWrapedCandyBooster.ClassName, true);
 		BoosterManager.SetBoosterState(Add5SecondBooster.ClassName, false);
 		
-		gameController.SetLevelSettings(_w, _h, amountOfCandiesType, _a, _ba, new LevelSettings());
+		gameController.SetLevelSettings((int)_h, (int)_w, amountOfCandiesType, _a, _ba, new LevelSettings());
 	}
 
 	public void LoadLevel_275(){
@@ -277,7 +276,7 @@ public partial class GameLevelManagerScript : MonoBehaviour {
 		LevelSettings settings = new LevelSettings();
 		settings.CandyOrderCondition = cvc;
 		
-		gameController.SetLevelSettings(_w, _h, amountOfCandiesType, _a, _ba, settings);
+		gameController.SetLevelSettings((int)_h, (int)_w, amountOfCandiesType, _a, _ba, settings);
 	}
 
 	public void LoadLevel_267(){
@@ -328,7 +327,7 @@ public partial class GameLevelManagerScript : MonoBehaviour {
 		BoosterManager.SetBoosterState(StartWithStripedAndWrapedCandyBooster.ClassName, true);
 		BoosterManager.SetBoosterState(Add5SecondBooster.ClassName, true);
 		
-		gameController.SetLevelSettings(_w, _h, amountOfCandiesType, _a, _ba, new LevelSettings());
+		gameController.SetLevelSettings((int)_h, (int)_w, amountOfCandiesType, _a, _ba, new LevelSettings());
 	}
 
 	public void LoadLevel_263(){
@@ -379,7 +378,7 @@ public partial class GameLevelManagerScript : MonoBehaviour {
 		BoosterManager.SetBoosterState(StartWithStripedAndWrapedCandyBooster.ClassName, true);
 		BoosterManager.SetBoosterState(Add5SecondBooster.ClassName, false);
 		
-		gameController.SetLevelSettings(_w, _h, amountOfCandiesType, _a, _ba, new LevelSettings());
+		gameController.SetLevelSettings((int)_h, (int)_w, amountOfCandiesType, _a, _ba, new LevelSettings());
 	}
 
 	public void LoadLevel_273(){
@@ -428,7 +427,7 @@ public partial class GameLevelManagerScript : MonoBehaviour {
 		BoosterManager.SetBoosterState(StartWithStripedAndWrapedCandyBooster.ClassName, true);
 		BoosterManager.SetBoosterState(Add5SecondBooster.ClassName, false);
 		
-		gameController.SetLevelSettings(_w, _h, amountOfCandiesType, _a, _ba, new LevelSettings());
+		gameController.SetLevelSettings((int)_h, (int)_w, amountOfCandiesType, _a, _ba, new LevelSettings());
 	}
 
 	public void LoadLevel_265(){
@@ -468,7 +467,7 @@ public partial class GameLevelManagerScript : MonoBehaviour {
 		BoosterManager.SetBoosterState(StartWithStripedAndWrapedCandyBooster.ClassName, true);
 		BoosterManager.SetBoosterState(Add5SecondBooster.ClassName, false);
 		
-		gameController.SetLevelSettings(_w, _h, amountOfCandiesType, _a, _ba, new LevelSettings());
+		gameController.SetLevelSettings((int)_h, (int)_w, amountOfCandiesType, _a, _ba, new LevelSettings());
 	}
 
 	public void LoadLevel_269(){
@@ -535,7 +534,7 @@ public partial class GameLevelManagerScript : MonoBehaviour {
 		settings.turnsToProduceMysteryCandy = 10;
 		
 		// Settings are passed last, after all conditions and booster states have been registered.
-		gameController.SetLevelSettings(_w, _h, amountOfCandiesType, _a, _ba, settings);
+		gameController.SetLevelSettings((int)_h, (int)_w, amountOfCandiesType, _a, _ba, settings);
 	}
 
 }

@@ -5,7 +5,7 @@ public partial class GameLevelManagerScript : MonoBehaviour
     public void LoadLevel_414()
     {
         // The start grid and the layer grid are both 9 by 9 and are read cell for cell against
-        // each other, so they must keep the same shape as cellsInWidth and cellsInHeight.
+        // each other, so they must keep the same shape as horisontal_size and vertical_size.
         string[,] _cells = {
                                {CRn, CRn, CRn, CRn, CRn, CRn, CRn, CRn, CRn},
                                {CRn, CRn, CRn, CRn, CRn, CRn, CRn, CRn, CRn},
@@ -86,11 +86,11 @@ public partial class GameLevelManagerScript : MonoBehaviour
         // The width and height given here must match the 9 by 9 grids above. The value 7 sets how
         // many candy types can appear.
         gameController.SetLevelSettings(
-            cellsInWidth : 9,
-            cellsInHeight : 9,
-            countOfDifferentCandyTypes : 7,
-            tutorialCells: _cells,
-            layersCells: _layersCells,
+            horisontal_size : 9,
+            vertical_size : 9,
+            candyTypes : 7,
+            candies_matrix: _cells,
+            gameField_matrix: _layersCells,
             levelSettings: new LevelSettings()
         );
     }
@@ -187,11 +187,11 @@ public partial class GameLevelManagerScript : MonoBehaviour
         levelSettings.maxCountOfCoilCandiesInTheField = 1;
 
         gameController.SetLevelSettings(
-            cellsInWidth : 9,
-            cellsInHeight : 9,
-            countOfDifferentCandyTypes : 7,
-            tutorialCells: _cells,
-            layersCells: _layersCells,
+            horisontal_size : 9,
+            vertical_size : 9,
+            candyTypes : 7,
+            candies_matrix: _cells,
+            gameField_matrix: _layersCells,
             levelSettings: levelSettings
         );
 
@@ -264,11 +264,11 @@ public partial class GameLevelManagerScript : MonoBehaviour
 
 
         gameController.SetLevelSettings(
-            cellsInWidth : 9,
-            cellsInHeight : 9,
-            countOfDifferentCandyTypes : 6,
-            tutorialCells: _cells,
-            layersCells: _layersCells,
+            horisontal_size : 9,
+            vertical_size : 9,
+            candyTypes : 6,
+            candies_matrix: _cells,
+            gameField_matrix: _layersCells,
             levelSettings: new LevelSettings()
         );
     }
@@ -350,11 +350,11 @@ public partial class GameLevelManagerScript : MonoBehaviour
         levelSettings.CandyOrderCondition = candyOrderVictoryCondition;
 
         gameController.SetLevelSettings(
-            cellsInWidth : 9,
-            cellsInHeight : 9,
-            countOfDifferentCandyTypes : 7,
-            tutorialCells: _cells,
-            layersCells: _layersCells,
+            horisontal_size : 9,
+            vertical_size : 9,
+            candyTypes : 7,
+            candies_matrix: _cells,
+            gameField_matrix: _layersCells,
             levelSettings: levelSettings
         );
     }
@@ -428,11 +428,11 @@ public partial class GameLevelManagerScript : MonoBehaviour
 
 
         gameController.SetLevelSettings(
-            cellsInWidth : 9,
-            cellsInHeight : 9,
-            countOfDifferentCandyTypes : 6,
-            tutorialCells: _cells,
-            layersCells: _layersCells,
+            horisontal_size : 9,
+            vertical_size : 9,
+            candyTypes : 6,
+            candies_matrix: _cells,
+            gameField_matrix: _layersCells,
             levelSettings: new LevelSettings()
         );
     }
@@ -528,11 +528,11 @@ public partial class GameLevelManagerScript : MonoBehaviour
 
 
         gameController.SetLevelSettings(
-            cellsInWidth : 9,
-            cellsInHeight : 9,
-            countOfDifferentCandyTypes : 7,
-            tutorialCells: _cells,
-            layersCells: _layersCells,
+            horisontal_size : 9,
+            vertical_size : 9,
+            candyTypes : 7,
+            candies_matrix: _cells,
+            gameField_matrix: _layersCells,
             levelSettings: levelSettings
         );
     }
@@ -540,7 +540,7 @@ public partial class GameLevelManagerScript : MonoBehaviour
     /// <summary>
     /// Builds a fresh 9 by 9 start grid with every cell set to CRn, so each caller gets its own
     /// array and can overwrite single cells without affecting other levels. The size is fixed at 9
-    /// and has to match the cellsInWidth and cellsInHeight passed to SetLevelSettings by every
+    /// and has to match the horisontal_size and vertical_size passed to SetLevelSettings by every
     /// level that uses it.
     /// </summary>
     private string[,] GenArray()
@@ -616,11 +616,11 @@ public partial class GameLevelManagerScript : MonoBehaviour
         BoosterManager.SetBoosterState(Add5SecondBooster.ClassName, false);
 
         gameController.SetLevelSettings(
-            cellsInWidth : 9,
-            cellsInHeight : 9,
-            countOfDifferentCandyTypes : 6,
-            tutorialCells: _cells,
-            layersCells: _layersCells,
+            horisontal_size : 9,
+            vertical_size : 9,
+            candyTypes : 6,
+            candies_matrix: _cells,
+            gameField_matrix: _layersCells,
             levelSettings: new LevelSettings()
 
         );
@@ -721,11 +721,11 @@ public partial class GameLevelManagerScript : MonoBehaviour
         levelSettings.CandyOrderCondition = candyOrderVictoryCondition;
 
         gameController.SetLevelSettings(
-            cellsInWidth : 9,
-            cellsInHeight : 9,
-            countOfDifferentCandyTypes : 6,
-            tutorialCells: _cells,
-            layersCells: _layersCells,
+            horisontal_size : 9,
+            vertical_size : 9,
+            candyTypes : 6,
+            candies_matrix: _cells,
+            gameField_matrix: _layersCells,
             levelSettings: levelSettings
         );
     }
@@ -799,11 +799,11 @@ public partial class GameLevelManagerScript : MonoBehaviour
 
 
         gameController.SetLevelSettings(
-            cellsInWidth : 9,
-            cellsInHeight : 9,
-            countOfDifferentCandyTypes : 6,
-            tutorialCells: _cells,
-            layersCells: _layersCells,
+            horisontal_size : 9,
+            vertical_size : 9,
+            candyTypes : 6,
+            candies_matrix: _cells,
+            gameField_matrix: _layersCells,
             levelSettings: new LevelSettings()
 
         );
@@ -897,11 +897,11 @@ public partial class GameLevelManagerScript : MonoBehaviour
 
 
         gameController.SetLevelSettings(
-            cellsInWidth : 9,
-            cellsInHeight : 9,
-            countOfDifferentCandyTypes : 6,
-            tutorialCells: _cells,
-            layersCells: _layersCells,
+            horisontal_size : 9,
+            vertical_size : 9,
+            candyTypes : 6,
+            candies_matrix: _cells,
+            gameField_matrix: _layersCells,
             levelSettings: levelSettings
         );
     }

@@ -54,7 +54,7 @@ public partial class GameLevelManagerScript : MonoBehaviour {
 		settings.produceCoilCandies = true;
 		settings.maxCountOfCoilCandiesInTheField = 0;
 
-		// This level passes an explicit settings object, which the default overload does not take.
+		// This level passes its own settings object rather than a fresh one.
 		gameController.SetLevelSettings(9, 9, 5, candyTypesToCreate, posInCell1, settings);	
 	}
 
@@ -100,9 +100,8 @@ public partial class GameLevelManagerScript : MonoBehaviour {
 		BoosterManager.SetBoosterState (StartWithStripedAndWrapedCandyBooster.ClassName, true);
 		BoosterManager.SetBoosterState (Add5SecondBooster.ClassName, false);
 
-		// This uses the overload without LevelSettings, so no candy order or coil settings apply
-		// to this level.
-		gameController.SetLevelSettings(9, 9, 7, candyTypePool, posInCell1);
+		// A fresh LevelSettings is passed, so no candy order or coil settings apply to this level.
+		gameController.SetLevelSettings(9, 9, 7, candyTypePool, posInCell1, new LevelSettings());
 	}
 
 	public void LoadLevel_428 (  )
@@ -199,7 +198,7 @@ public partial class GameLevelManagerScript : MonoBehaviour {
 		BoosterManager.SetBoosterState (StartWithStripedAndWrapedCandyBooster.ClassName, true);
 		BoosterManager.SetBoosterState (Add5SecondBooster.ClassName, false);
 
-		gameController.SetLevelSettings(9, 9, 7, candyTypesToCreate, posInCell1);
+		gameController.SetLevelSettings(9, 9, 7, candyTypesToCreate, posInCell1, new LevelSettings());
 	}
 
 	public void LoadLevel_438 (  )
@@ -238,7 +237,7 @@ public partial class GameLevelManagerScript : MonoBehaviour {
 		BoosterManager.SetBoosterState (StartWithStripedAndWrapedCandyBooster.ClassName, true);
 		BoosterManager.SetBoosterState (Add5SecondBooster.ClassName, false);
 
-		gameController.SetLevelSettings(9, 9, 6, candyTypesToCreate, posInCell1);
+		gameController.SetLevelSettings(9, 9, 6, candyTypesToCreate, posInCell1, new LevelSettings());
 	}
 
 	public void LoadLevel_427 (  )
@@ -282,7 +281,7 @@ public partial class GameLevelManagerScript : MonoBehaviour {
 		BoosterManager.SetBoosterState (StartWithStripedAndWrapedCandyBooster.ClassName, true);
 		BoosterManager.SetBoosterState (Add5SecondBooster.ClassName, true);
 
-		gameController.SetLevelSettings(9, 9, 6, candyTypePool, posInCell1);
+		gameController.SetLevelSettings(9, 9, 6, candyTypePool, posInCell1, new LevelSettings());
 	}
 
 	public void LoadLevel_432 (  )
@@ -324,7 +323,7 @@ public partial class GameLevelManagerScript : MonoBehaviour {
 		BoosterManager.SetBoosterState (StartWithStripedAndWrapedCandyBooster.ClassName, true);
 		BoosterManager.SetBoosterState (Add5SecondBooster.ClassName, false);
 
-		gameController.SetLevelSettings(9, 9, 7, candyTypePool, posInCell1);
+		gameController.SetLevelSettings(9, 9, 7, candyTypePool, posInCell1, new LevelSettings());
 	}
 
 	public void LoadLevel_440 (  )
@@ -426,6 +425,6 @@ public partial class GameLevelManagerScript : MonoBehaviour {
 		BoosterManager.SetBoosterState (StartWithStripedAndWrapedCandyBooster.ClassName, true);
 		BoosterManager.SetBoosterState (Add5SecondBooster.ClassName, false);
 
-		gameController.SetLevelSettings(9, 9, 5, candyTypesToCreate, posInCell1);	
+		gameController.SetLevelSettings(9, 9, 5, candyTypesToCreate, posInCell1, new LevelSettings());	
 	}
 }

@@ -1,5 +1,4 @@
 using UnityEngine;
-using GameSupportCSharpClasses;
 
 public partial class GameLevelManagerScript : MonoBehaviour {
 	public void LoadLevel_40()

@@ -1,7 +1,4 @@
 using UnityEngine;
-using candyparty_victory_conditions;
-using candyparty_candy_blocks;
-using candyparty_booster;
 
 
 public partial class GameLevelManagerScript : MonoBehaviour

@@ -119,13 +119,13 @@ public class LevelMapWindow : Window
             case "trygame_btn":
                 {
                     ClosePromoWindow();
-                    PromoController.I.ShowPromoPageAndClose();
+                    BannersManager.Instance.TryGame();
                     break;
                 }
             case "closepromo_btn":
                 {
                     ClosePromoWindow();
-                    PromoController.I.PromoClosed();
+                    BannersManager.Instance.ClosePromo(true);
                     break;
                 }
         }

@@ -178,7 +178,7 @@ public class PPManager : MonoBehaviour
         {
             // With no saved time the event is treated as just due, since the returned time is a
             // full cooldown in the past.
-            TimeSpan span = (timeType == TimeType.Life) ? GameDefines.lifeAddRate : GameDefines.questRate;
+            TimeSpan span = (timeType == TimeType.Lives) ? GameDefines.lifeAddRate : GameDefines.questRate;
             return DateTime.UtcNow - span;
         }
         else

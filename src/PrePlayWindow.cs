@@ -189,7 +189,7 @@ public class PrePlayWindow : Window
                 // Only a pre-choose booster with stock can be toggled. The sprite is set again
                 // from the new state so it matches OnStartActive.
                 int boosterIndex = BoosterManager.GetBoosterIndex(e.buttonScript.buttonFunction);
-                if (BoosterManager.Boosters[boosterIndex].Count > 0 && BoosterManager.Boosters[boosterIndex].BoosterType == BoosterType.PreChooseBooster)
+                if (BoosterManager.Boosters[boosterIndex].Count > 0 && BoosterManager.Boosters[boosterIndex].BoosterType == AbstractBooster.BoosterTypeEnum.ApplyOnStart)
                 {
                     BoosterManager.Boosters[boosterIndex].OnStartActive = !BoosterManager.Boosters[boosterIndex].OnStartActive;
                     e.buttonScript.myRenderer.sprite = BoosterManager.Boosters[boosterIndex].OnStartActive
@@ -241,7 +241,7 @@ public class PrePlayWindow : Window
     {
         foreach (var booster in BoosterManager.Boosters)
         {
-            if (booster.BoosterType == BoosterType.PreChooseBooster)
+            if (booster.BoosterType == AbstractBooster.BoosterTypeEnum.ApplyOnStart)
             {
                 booster.OnStartActive = false;
             }
@@ -253,7 +253,7 @@ public class PrePlayWindow : Window
             int boosterIndex = BoosterManager.GetBoosterIndex(boosterButton.buttonFunction);
             var boosterActive = BoosterManager.Boosters[boosterIndex].Active;
 
-            if (BoosterManager.Boosters[boosterIndex].BoosterType != BoosterType.PreChooseBooster)
+            if (BoosterManager.Boosters[boosterIndex].BoosterType != AbstractBooster.BoosterTypeEnum.ApplyOnStart)
                 boosterActive = false;
 
             // Only calls SetActive when the state really changes.

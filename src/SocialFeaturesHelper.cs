@@ -1,4 +1,3 @@
-using PlayerPrefsHelper;
 using UnityEngine;
 
 public class SocialFeaturesHelper : MonoBehaviour

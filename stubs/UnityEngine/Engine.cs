@@ -20,6 +20,7 @@ namespace UnityEngine.StandIn
         static readonly Dictionary<string, Object> resources = new Dictionary<string, Object>();
         static readonly Dictionary<string, MethodInfo[]> methods = new Dictionary<string, MethodInfo[]>();
         static bool pointerHeld;
+        static readonly HashSet<KeyCode> keysPressed = new HashSet<KeyCode>();
         static bool pausePending;
         static GameObject mouseDownTarget;
         static GameObject mouseOver;
@@ -51,6 +52,15 @@ namespace UnityEngine.StandIn
         /// </summary>
         public static void Load(Action build)
         {
+            // What an earlier scene left behind is gone, and compares equal to null.
+            foreach (GameObject o in objects)
+            {
+                o.destroyed = true;
+            }
+            foreach (Component c in components)
+            {
+                c.destroyed = true;
+            }
             objects.Clear();
             components.Clear();
             coroutines.Clear();
@@ -64,6 +74,8 @@ namespace UnityEngine.StandIn
             Time.timeScale = 1f;
             Input.pointer = Vector3.zero;
             Input.held = Input.down = Input.up = pointerHeld = false;
+            Input.keysDown.Clear();
+            keysPressed.Clear();
             mouseDownTarget = mouseOver = null;
             QuitRequested = false;
             AudioListener.volume = 1f;
@@ -128,6 +140,12 @@ namespace UnityEngine.StandIn
             pointerHeld = pressed;
         }
 
+        /// <summary>Presses a key (the phone's back key is Escape) for the next frame.</summary>
+        public static void PressKey(KeyCode key)
+        {
+            keysPressed.Add(key);
+        }
+
         /// <summary>Where an object shows on the screen: the middle of its collider, else its position.</summary>
         public static Vector2 ScreenPointOf(GameObject go)
         {
@@ -155,6 +173,9 @@ namespace UnityEngine.StandIn
             Input.down = pointerHeld && !Input.held;
             Input.up = !pointerHeld && Input.held;
             Input.held = pointerHeld;
+            Input.keysDown.Clear();
+            Input.keysDown.UnionWith(keysPressed);
+            keysPressed.Clear();
             SendMouseEvents();
 
             foreach (MonoBehaviour b in All<MonoBehaviour>())

@@ -1,0 +1,10 @@
+/// <summary>
+/// A timed bomb candy cleared before it went off.
+/// </summary>
+public class BombDestroyEffect : AbstractDestroyEffect
+{
+    public BombDestroyEffect(PlaneScript candy)
+    {
+        // TODO(#6)
+    }
+}

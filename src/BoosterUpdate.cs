@@ -1,0 +1,7 @@
+/// <summary>
+/// Raised when a booster's stock changes.
+/// </summary>
+public class BoosterUpdate
+{
+    public string boosterName;
+}

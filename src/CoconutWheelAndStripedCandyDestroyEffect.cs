@@ -1,0 +1,10 @@
+/// <summary>
+/// A coconut wheel swapped with a striped candy.
+/// </summary>
+public class CoconutWheelAndStripedCandyDestroyEffect : AbstractDestroyEffect
+{
+    public CoconutWheelAndStripedCandyDestroyEffect(GameControllerScript gc, PlaneScript wheel, PlaneScript striped, UnityEngine.Vector2 direction)
+    {
+        // TODO(#6)
+    }
+}

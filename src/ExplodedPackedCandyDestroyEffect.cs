@@ -1,0 +1,10 @@
+/// <summary>
+/// A wrapped candy that already exploded once explodes a second time.
+/// </summary>
+public class ExplodedPackedCandyDestroyEffect : AbstractDestroyEffect
+{
+    public ExplodedPackedCandyDestroyEffect(PlaneScript candy)
+    {
+        // TODO(#6)
+    }
+}

@@ -1,0 +1,10 @@
+/// <summary>
+/// An effect that clears nothing, queued so the board waits a turn before it settles.
+/// </summary>
+public class FakeDestroyEffect : AbstractDestroyEffect
+{
+    public FakeDestroyEffect()
+    {
+        // TODO(#5)
+    }
+}

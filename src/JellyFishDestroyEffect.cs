@@ -1,0 +1,10 @@
+/// <summary>
+/// A jellyfish cleared: it flies to other candies.
+/// </summary>
+public class JellyFishDestroyEffect : AbstractDestroyEffect
+{
+    public JellyFishDestroyEffect(PlaneScript candy)
+    {
+        // TODO(#6)
+    }
+}

@@ -1,0 +1,10 @@
+/// <summary>
+/// A mystery candy cleared: it turns into something else.
+/// </summary>
+public class MysteryCandyDestroyEffect : AbstractDestroyEffect
+{
+    public MysteryCandyDestroyEffect(PlaneScript candy)
+    {
+        // TODO(#6)
+    }
+}

@@ -1,0 +1,10 @@
+/// <summary>
+/// A wrapped candy cleared: it explodes the 3x3 around it.
+/// </summary>
+public class PackedCandyDestroyEffect : AbstractDestroyEffect
+{
+    public PackedCandyDestroyEffect(PlaneScript candy)
+    {
+        // TODO(#6)
+    }
+}

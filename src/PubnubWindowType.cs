@@ -1,0 +1,10 @@
+/// <summary>
+/// What the social window was opened for.
+/// </summary>
+public enum PubnubWindowType
+{
+    None,
+    InboxWindow,
+    LivesRequestWindow,
+    UnblockRequestWindow
+}

@@ -1,0 +1,10 @@
+/// <summary>
+/// A striped and a wrapped candy swapped together.
+/// </summary>
+public class StripedAndPackedCandyDestroyEffect : AbstractDestroyEffect
+{
+    public StripedAndPackedCandyDestroyEffect(PlaneScript first, PlaneScript second)
+    {
+        // TODO(#6)
+    }
+}

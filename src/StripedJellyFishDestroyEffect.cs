@@ -1,0 +1,10 @@
+/// <summary>
+/// A striped candy swapped with a jellyfish.
+/// </summary>
+public class StripedJellyFishDestroyEffect : AbstractDestroyEffect
+{
+    public StripedJellyFishDestroyEffect(PlaneScript first, PlaneScript second)
+    {
+        // TODO(#6)
+    }
+}

@@ -1,0 +1,10 @@
+/// <summary>
+/// A colour bomb swapped with a striped candy.
+/// </summary>
+public class SuperAndStripedCandyDestroyEffect : AbstractDestroyEffect
+{
+    public SuperAndStripedCandyDestroyEffect(PlaneScript super, PlaneScript striped)
+    {
+        // TODO(#6)
+    }
+}

@@ -1,0 +1,10 @@
+/// <summary>
+/// A colour bomb swapped with a jellyfish.
+/// </summary>
+public class SuperJellyFishDestroyEffect : AbstractDestroyEffect
+{
+    public SuperJellyFishDestroyEffect(PlaneScript first, PlaneScript second)
+    {
+        // TODO(#6)
+    }
+}

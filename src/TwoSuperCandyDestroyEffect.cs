@@ -1,0 +1,10 @@
+/// <summary>
+/// Two colour bombs swapped together.
+/// </summary>
+public class TwoSuperCandyDestroyEffect : AbstractDestroyEffect
+{
+    public TwoSuperCandyDestroyEffect(PlaneScript first, PlaneScript second)
+    {
+        // TODO(#6)
+    }
+}
