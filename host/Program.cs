@@ -1,12 +1,15 @@
 using System;
+using System.Diagnostics;
 using System.Globalization;
 using System.Linq;
+using System.Text;
+using System.Threading;
 using UnityEngine;
 using UnityEngine.StandIn;
 
 /// <summary>
-/// The start: builds the scene, runs the engine stand-in at a fixed step and reads the player's
-/// commands on standard input (click NAME, wait SECONDS, show, quit).
+/// The start: builds the scene, runs the engine stand-in at a fixed step and plays the player's
+/// part from commands on standard input: click NAME, swipe COL ROW DIR, wait SECONDS, show, quit.
 /// </summary>
 public static class Program
 {
@@ -15,7 +18,8 @@ public static class Program
     public static int Main()
     {
         Engine.Load(Scene.Build);
-        Engine.Step(FrameLength);
+        // The first second: every script starts and the home window slides in.
+        Engine.Run(1f, FrameLength);
         string line;
         bool quit = false;
         while (!quit && !Engine.QuitRequested && (line = Console.ReadLine()) != null)
@@ -29,13 +33,16 @@ public static class Program
             switch (words[0])
             {
                 case "click":
-                    Console.WriteLine(Click(rest) ? "clicked " + rest : "nothing to click named " + rest);
+                    Console.WriteLine(Click(rest) ? "clicked " + rest : "no button on the screen named " + rest);
+                    break;
+                case "swipe":
+                    Console.WriteLine(words.Length == 4 && Swipe(int.Parse(words[1]), int.Parse(words[2]), words[3]) ? "swiped" : "swipe COL ROW up|down|left|right");
                     break;
                 case "wait":
-                    Engine.Run(float.Parse(rest, CultureInfo.InvariantCulture), FrameLength);
+                    Wait(float.Parse(rest, CultureInfo.InvariantCulture));
                     break;
                 case "show":
-                    Show();
+                    Console.Write(Show());
                     break;
                 case "quit":
                     quit = true;
@@ -49,10 +56,38 @@ public static class Program
         return 0;
     }
 
-    /// <summary>Presses and releases the pointer over the active object of that name.</summary>
+    /// <summary>Runs the game in real time, as a player waits: the game's clocks read the time of day.</summary>
+    static void Wait(float seconds)
+    {
+        var clock = Stopwatch.StartNew();
+        for (int frame = 1; frame * FrameLength <= seconds + 1e-4f && !Engine.QuitRequested; frame++)
+        {
+            Engine.Step(FrameLength);
+            int ahead = (int)(frame * FrameLength * 1000 - clock.ElapsedMilliseconds);
+            if (ahead > 0)
+            {
+                Thread.Sleep(ahead);
+            }
+        }
+    }
+
+    static bool OnScreen(Vector2 point)
+    {
+        return point.x >= 0 && point.x <= Screen.width && point.y >= 0 && point.y <= Screen.height;
+    }
+
+    /// <summary>The buttons a player can see: active, with a collider, on the screen.</summary>
+    static GameObject[] Buttons()
+    {
+        return Engine.Objects.Where(o => o.activeInHierarchy && o.collider2D != null && o.collider2D.enabled
+            && (o.GetComponent<Button>() != null || o.GetComponent<UpgradedButton>() != null)
+            && OnScreen(Engine.ScreenPointOf(o))).ToArray();
+    }
+
+    /// <summary>Presses and releases the pointer on the button of that name that is on the screen.</summary>
     public static bool Click(string name)
     {
-        GameObject target = Engine.Objects.FirstOrDefault(o => o.name == name && o.activeInHierarchy && o.collider2D != null && o.collider2D.enabled);
+        GameObject target = Buttons().FirstOrDefault(o => o.name == name);
         if (target == null)
         {
             return false;
@@ -65,16 +100,62 @@ public static class Program
         return true;
     }
 
-    /// <summary>Prints what a player would see: the texts and the buttons on the screen.</summary>
-    public static void Show()
+    /// <summary>
+    /// Drags a candy one cell up, down, left or right: press on the cell (column and row from the
+    /// lower left, from 0), move, release.
+    /// </summary>
+    public static bool Swipe(int column, int row, string direction)
     {
-        foreach (TextMesh text in Engine.Objects.Where(o => o.activeInHierarchy).Select(o => o.GetComponent<TextMesh>()).Where(t => t != null && t.text != ""))
+        var step = new Vector2(direction == "right" ? 1 : direction == "left" ? -1 : 0, direction == "up" ? 1 : direction == "down" ? -1 : 0);
+        if (step == Vector2.zero)
         {
-            Console.WriteLine("text " + text.name + ": " + text.text.Replace("\n", " "));
+            return false;
         }
-        foreach (GameObject button in Engine.Objects.Where(o => o.activeInHierarchy && o.collider2D != null && o.collider2D.enabled))
+        Vector2 cell = GameControllerScript.fieldStart + new Vector2(column * GameControllerScript.brickSize.x, row * GameControllerScript.brickSize.y);
+        Vector2 from = Camera.main.WorldToScreenPoint(cell);
+        Vector2 to = Camera.main.WorldToScreenPoint(cell + step * GameControllerScript.brickSize.x);
+        Engine.SetPointer(from, true);
+        Engine.Step(FrameLength);
+        Engine.SetPointer(to, true);
+        Engine.Step(FrameLength);
+        Engine.SetPointer(to, false);
+        Engine.Step(FrameLength);
+        return true;
+    }
+
+    /// <summary>
+    /// What a player sees: the active window, the texts and buttons on the screen, and in play the
+    /// board, top row first, each cell as its candy (type, then kind when special) and its layer.
+    /// </summary>
+    public static string Show()
+    {
+        var text = new StringBuilder();
+        text.AppendLine("window: " + (Window.activeWindow != null ? Window.activeWindow.name : "none"));
+        foreach (TextMesh label in Engine.Objects.Where(o => o.activeInHierarchy).Select(o => o.GetComponent<TextMesh>()))
         {
-            Console.WriteLine("button " + button.name);
+            if (label != null && label.text != "" && OnScreen(Camera.main.WorldToScreenPoint(label.transform.position)))
+            {
+                text.AppendLine("text " + label.transform.parent.name + "/" + label.name + ": " + label.text.Replace("\n", " "));
+            }
         }
+        text.AppendLine("buttons: " + string.Join(", ", Buttons().Select(o => o.name)));
+        if (GameControllerScript.gameState == GameControllerScript.GameStateEnum.Playing && GameControllerScript.instance.gameField.GameFieldElements != null)
+        {
+            text.AppendLine("board:");
+            for (int y = GameControllerScript.verticalSize - 1; y >= 0; y--)
+            {
+                for (int x = 0; x < GameControllerScript.horisontalSize; x++)
+                {
+                    PlaneScript candy = GameControllerScript.GameBricks[y, x];
+                    GameFieldElement cell = GameControllerScript.instance.gameField.GameFieldElements[y, x];
+                    text.Append(candy == null ? "--" : candy.BrickType.ToString().Substring(0, 2));
+                    text.Append(candy == null || candy.BrickSuperType == PlaneScript.BrickSuperTypeEnum.Regular ? " " : candy.BrickSuperType.ToString().Substring(0, 1));
+                    text.Append(cell == null || cell.Layer == null ? "  " : cell.Layer.ElementType.ToString().Substring(0, 2));
+                    text.Append(' ');
+                }
+                text.AppendLine();
+            }
+        }
+        return text.ToString();
     }
 }

@@ -60,7 +60,7 @@ public static class DestroyController
     /// </summary>
     public static Vector2 GetCoconutDirection(PlaneScript first, PlaneScript second)
     {
-        // TODO(#6)
+        // TODO(#5)
         return Vector2.zero;
     }
 }

@@ -11,7 +11,7 @@ public class GameField : MonoBehaviour
     public List<FieldBlockScript> fieldBlockScripts = new List<FieldBlockScript>();
     public bool canTeleport;
 
-    public void SetLevelSettings(int verticalSize, int horisontalSize, string[,] gameFieldMatrix)
+    public void SetLevelSettings(int horisontalSize, int verticalSize, string[,] gameFieldMatrix)
     {
         // TODO(#5)
     }
