@@ -1,6 +1,8 @@
 using System;
 using System.IO;
 using System.Reflection;
+using System.Runtime.ExceptionServices;
+using System.Runtime.Loader;
 using UnityEngine.StandIn;
 using Xunit;
 
@@ -8,49 +10,62 @@ using Xunit;
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 /// <summary>
-/// The phone the tests run on: each test starts the game as a freshly launched process would,
-/// with its own data folder.
+/// The phone the tests run on. Each test runs as a freshly launched game would: its body runs on
+/// new copies of the game, the engine and the host (their static state starting over), with a data
+/// folder of its own.
 /// </summary>
 static class Device
 {
+    class Launch : AssemblyLoadContext
+    {
+        public Launch() : base(true)
+        {
+        }
+
+        protected override Assembly Load(AssemblyName name)
+        {
+            string path = Path.Combine(AppContext.BaseDirectory, name.Name + ".dll");
+            bool ours = name.Name == "Game" || name.Name == "UnityEngine" || name.Name == "Sdk" || name.Name == "Host" || name.Name == "Tests";
+            return ours ? LoadFromAssemblyPath(path) : null;
+        }
+    }
+
+    /// <summary>Runs a test's body, a static method of its class, in a new launch of the game.</summary>
+    public static void Run(Action body)
+    {
+        NewDataFolder();
+        var launch = new Launch();
+        try
+        {
+            Assembly tests = launch.LoadFromAssemblyPath(typeof(Device).Assembly.Location);
+            MethodInfo method = tests.GetType(body.Method.DeclaringType.FullName)
+                .GetMethod(body.Method.Name, BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
+            method.Invoke(null, null);
+        }
+        catch (TargetInvocationException e)
+        {
+            ExceptionDispatchInfo.Capture(e.InnerException).Throw();
+        }
+        finally
+        {
+            launch.Unload();
+        }
+    }
+
     public static string NewDataFolder()
     {
         string dir = Path.Combine(Path.GetTempPath(), "match3-tests", Guid.NewGuid().ToString("N"));
         Directory.CreateDirectory(dir);
         Environment.SetEnvironmentVariable("GAME_DATA_PATH", dir);
-        Engine.LogWriter = null;
         return dir;
     }
 
-    /// <summary>
-    /// Launches the game on the current data folder: the game's static state starts over, as in
-    /// a new process, then the scene loads and runs its first frame.
-    /// </summary>
-    public static void Launch()
+    /// <summary>Loads the scene and runs the game's first second, as the host does.</summary>
+    public static void Start()
     {
-        foreach (Assembly assembly in new[] { typeof(GameControllerScript).Assembly, typeof(GA.API.Design).Assembly })
-        {
-            foreach (Type type in assembly.GetTypes())
-            {
-                if (type.IsGenericTypeDefinition)
-                {
-                    continue;
-                }
-                foreach (FieldInfo f in type.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
-                {
-                    if (!f.IsLiteral && !f.IsInitOnly)
-                    {
-                        f.SetValue(null, f.FieldType.IsValueType ? Activator.CreateInstance(f.FieldType) : null);
-                    }
-                }
-                if (type.TypeInitializer != null)
-                {
-                    type.TypeInitializer.Invoke(null, null);
-                }
-            }
-        }
+        Engine.LogWriter = null;
         Engine.Load(Scene.Build);
-        Engine.Step(Program.FrameLength);
+        Wait(1f);
     }
 
     /// <summary>Runs the game for a while, as a player waits.</summary>

@@ -5,25 +5,30 @@ using Xunit;
 
 public class SavesTests
 {
-    static void Start()
-    {
-        Engine.Load(() => new GameObject("Saves Backup").AddComponent<SavesBackup>());
-    }
-
     [Fact]
     public void PrefsLostOnThePhoneComeBackFromTheBackupAtStart()
     {
-        string dir = Device.NewDataFolder();
-        Start();
+        Device.Run(LoseAndRestore);
+    }
+
+    static void Saves()
+    {
+        Engine.LogWriter = null;
+        Engine.Load(() => new GameObject("Saves Backup").AddComponent<SavesBackup>());
+    }
+
+    static void LoseAndRestore()
+    {
+        Saves();
         Assert.True(SavesBackup.firstStart);
         PlayerPrefs.SetInt("level_1", 1200);
         PlayerPrefs.SetString("SelfName", "Jürgen");
         PlayerPrefs.Save();
         SavesBackup.Instance.DoBackup();
 
-        File.Delete(Path.Combine(dir, "PlayerPrefs"));
+        File.Delete(Path.Combine(Application.persistentDataPath, "PlayerPrefs"));
         SavesBackup.firstStart = false;
-        Start();
+        Saves();
 
         Assert.Equal(1200, PlayerPrefs.GetInt("level_1", 0));
         Assert.Equal("Jürgen", PlayerPrefs.GetString("SelfName", ""));

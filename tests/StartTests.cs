@@ -1,4 +1,3 @@
-using UnityEngine;
 using UnityEngine.StandIn;
 using Xunit;
 
@@ -7,9 +6,12 @@ public class StartTests
     [Fact]
     public void TheGameStartsAtHomeAndPlayOpensTheLevelMap()
     {
-        Device.NewDataFolder();
-        Device.Launch();
-        Device.Wait(1f);
+        Device.Run(StartAndPlay);
+    }
+
+    static void StartAndPlay()
+    {
+        Device.Start();
         Assert.Equal("Home Window", Window.activeWindow.name);
 
         Assert.True(Program.Click("selectlevel_btn"));
