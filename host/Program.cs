@@ -9,7 +9,8 @@ using UnityEngine.StandIn;
 
 /// <summary>
 /// The start: builds the scene, runs the engine stand-in at a fixed step and plays the player's
-/// part from commands on standard input: click NAME, swipe COL ROW DIR, wait SECONDS, show, quit.
+/// part from commands on standard input: click NAME [N], swipe COL ROW DIR, wait SECONDS, show,
+/// quit.
 /// </summary>
 public static class Program
 {
@@ -33,7 +34,17 @@ public static class Program
             switch (words[0])
             {
                 case "click":
-                    Console.WriteLine(Click(rest) ? "clicked " + rest : "no button on the screen named " + rest);
+                    int n;
+                    string name = rest;
+                    if (words.Length > 2 && int.TryParse(words[words.Length - 1], out n))
+                    {
+                        name = string.Join(" ", words.Skip(1).Take(words.Length - 2));
+                    }
+                    else
+                    {
+                        n = 1;
+                    }
+                    Console.WriteLine(Click(name, n) ? "clicked " + rest : "no button on the screen: " + rest);
                     break;
                 case "swipe":
                     Console.WriteLine(words.Length == 4 && Swipe(int.Parse(words[1]), int.Parse(words[2]), words[3]) ? "swiped" : "swipe COL ROW up|down|left|right");
@@ -84,10 +95,14 @@ public static class Program
             && OnScreen(Engine.ScreenPointOf(o))).ToArray();
     }
 
-    /// <summary>Presses and releases the pointer on the button of that name that is on the screen.</summary>
-    public static bool Click(string name)
+    /// <summary>
+    /// Presses and releases the pointer on the button of that name that is on the screen, the
+    /// n-th from the left and top where several share it.
+    /// </summary>
+    public static bool Click(string name, int n = 1)
     {
-        GameObject target = Buttons().FirstOrDefault(o => o.name == name);
+        GameObject target = Buttons().Where(o => o.name == name)
+            .OrderByDescending(o => Engine.ScreenPointOf(o).y).ThenBy(o => Engine.ScreenPointOf(o).x).Skip(n - 1).FirstOrDefault();
         if (target == null)
         {
             return false;
