@@ -25,7 +25,7 @@ static class Device
         protected override Assembly Load(AssemblyName name)
         {
             string path = Path.Combine(AppContext.BaseDirectory, name.Name + ".dll");
-            bool ours = name.Name == "Game" || name.Name == "UnityEngine" || name.Name == "Sdk" || name.Name == "Host" || name.Name == "Tests";
+            bool ours = name.Name == "Game" || name.Name == "UnityEngine" || name.Name == "Sdk" || name.Name == "Services" || name.Name == "Host" || name.Name == "Tests";
             return ours ? LoadFromAssemblyPath(path) : null;
         }
     }
