@@ -9,6 +9,7 @@ public class NotificationsController
     private const string NOTIFICATIONS_ENABLED_KEY = "notifications_enabled";
     private const string BGAgentDescription = "sends you a notification when lives count is max";
     private const string fileName = "data";
+    private const int MAX_LIVES_NOTIFICATION_ID = 1;
     #endregion
 
     #region properties
@@ -57,14 +58,20 @@ public class NotificationsController
     {
         if (!Enabled)
             return;
+        SetMaxLivesTime(LivesCounter.GetMaxLivesTime());
     }
 
     public static void DisableMaxLivesNotification()
     {
+        LocalNotifications.Cancel(MAX_LIVES_NOTIFICATION_ID);
     }
 
     static void SetMaxLivesTime(DateTime maxLivesTime)
     {
+        // A zero time means lives are already full: there is nothing to wait for.
+        if (maxLivesTime.Ticks == 0)
+            return;
+        LocalNotifications.Schedule(MAX_LIVES_NOTIFICATION_ID, maxLivesTime, "Your lives are full!");
     }
     #endregion
 }
