@@ -49,12 +49,14 @@ public static partial class Scene
         Fill(window);
     }
 
-    /// <summary>The lives reminder notice: its label, OK (back to the lives shop) and two ways to close.</summary>
+    /// <summary>
+    /// The lives reminder notice: its label, OK (to the lives shop) and its close button. Close, the
+    /// slide-out every other window's showing calls, gets no button: alone it strands the player.
+    /// </summary>
     static void Notifications(Transform ui)
     {
         var window = NewWindow<NotificationsWindow>(ui, "Notifications Window");
         NewUpgradedButton<UpgradedButton>(window, "notif_ok_btn", "OkButton");
-        NewUpgradedButton<UpgradedButton>(window, "notif_close_btn", "Close");
         window.myCloseButton = NewButton(window, "btn_close_notif_wnd", "Close").gameObject;
         Fill(window);
     }
