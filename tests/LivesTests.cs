@@ -1,0 +1,113 @@
+using System;
+using System.Linq;
+using UnityEngine;
+using UnityEngine.StandIn;
+using Xunit;
+
+public class LivesTests
+{
+    [Fact]
+    public void ALifeIsSpentOnStartAndComesBackAfterTheRateEvenAcrossARestart()
+    {
+        Device.Run(SpendAndGetBack);
+    }
+
+    [Fact]
+    public void WithNoLivesPlayOpensTheNoticeAndTheReminderCanBeTurnedOff()
+    {
+        Device.Run(NoLivesNotice);
+    }
+
+    [Fact]
+    public void LivesComeBackInWholeIntervalsUpToFive()
+    {
+        Device.Run(WholeIntervals);
+    }
+
+    static void StartLevelAndLeave()
+    {
+        // The level map's level buttons are not made yet (#8): the press they send.
+        Events.instance.Raise(new ButtonPress { buttonName = "level_btn", levelNum = 1 });
+        Device.Wait(1f);
+        Assert.True(Program.Click("play_btn"));
+        Device.Wait(1f);
+        Assert.True(Program.Click("menu_btn"));
+        Assert.True(Program.Click("selectlevel_btn"));
+        Device.Wait(1f);
+    }
+
+    /// <summary>Saves lives and the last time one came back, that many minutes ago, and restarts the game.</summary>
+    static void RestartWith(int lives, double minutesAgo)
+    {
+        PlayerPrefs.SetInt("Lives", lives);
+        PlayerPrefs.SetString("LastAddedTimeLives", DateTime.UtcNow.AddMinutes(-minutesAgo).Ticks.ToString());
+        Engine.Shutdown();
+        Device.Start();
+        Assert.True(Program.Click("selectlevel_btn"));
+        Device.Wait(1f);
+    }
+
+    static void SpendAndGetBack()
+    {
+        Device.Start();
+        Assert.True(Program.Click("selectlevel_btn"));
+        Device.Wait(1f);
+        Assert.Contains("Lives Count: MAX", Program.Show());
+
+        StartLevelAndLeave();
+        string shown = Program.Show();
+        Assert.Contains("Lives Count: 4", shown);
+        Assert.Matches("Time Left: (30:00|29:5[0-9])", shown);
+
+        // Half an hour on, after a restart.
+        RestartWith(PlayerPrefs.GetInt("Lives"), 30.1);
+        shown = Program.Show();
+        Assert.Contains("Lives Count: MAX", shown);
+        Assert.DoesNotContain("Time Left", shown);
+    }
+
+    static void NoLivesNotice()
+    {
+        Device.Start();
+        Assert.True(Program.Click("selectlevel_btn"));
+        Device.Wait(1f);
+        for (int i = 0; i < 5; i++)
+        {
+            StartLevelAndLeave();
+        }
+        Assert.Contains("Lives Count: 0", Program.Show());
+        // Full again in the half hour running plus four more.
+        LocalNotifications.Notice notice = LocalNotifications.Scheduled.Single();
+        Assert.InRange(notice.Time, DateTime.Now.AddMinutes(149), DateTime.Now.AddMinutes(150));
+
+        Events.instance.Raise(new ButtonPress { buttonName = "level_btn", levelNum = 1 });
+        Device.Wait(1f);
+        Assert.Contains("livesLabel: No more lives", Program.Show());
+        Assert.True(Program.Click("notif_ok_btn"));
+        Device.Wait(1f);
+        Assert.True(Window.buyLivesWindow.WindowActive);
+        Assert.True(Program.Click("notifications_btn"));
+        Assert.Empty(LocalNotifications.Scheduled);
+
+        RestartWith(0, 1);
+        Assert.True(Program.Click("lives_btn"));
+        Device.Wait(1f);
+        Assert.False(Engine.Objects.Single(o => o.name == "notifications_btn").GetComponent<UpgradedButton>().Checked);
+        Assert.Empty(LocalNotifications.Scheduled);
+        Assert.True(Program.Click("notifications_btn"));
+        Assert.Single(LocalNotifications.Scheduled);
+    }
+
+    static void WholeIntervals()
+    {
+        Device.Start();
+        // Two half hours and five minutes: two lives, and 25 minutes to the next.
+        RestartWith(2, 65);
+        string shown = Program.Show();
+        Assert.Contains("Lives Count: 4", shown);
+        Assert.Matches("Time Left: (25:00|24:5[0-9])", shown);
+
+        RestartWith(1, 600);
+        Assert.Contains("Lives Count: MAX", Program.Show());
+    }
+}

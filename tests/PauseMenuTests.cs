@@ -1,0 +1,59 @@
+using System;
+using System.Linq;
+using UnityEngine;
+using UnityEngine.StandIn;
+using Xunit;
+
+public class PauseMenuTests
+{
+    [Fact]
+    public void ThePauseMenuPausesKeepsMusicAndSoundAndPagesTheHelp()
+    {
+        Device.Run(PauseMenu);
+    }
+
+    /// <summary>The help pages on the screen, by number.</summary>
+    static int[] Pages()
+    {
+        GameObject[] pages = Window.subMenuWindow.helpWins;
+        return Enumerable.Range(0, pages.Length).Where(i => pages[i].activeInHierarchy).ToArray();
+    }
+
+    static void PauseMenu()
+    {
+        Device.Start();
+        Assert.True(Program.Click("selectlevel_btn"));
+        Device.Wait(1f);
+        Assert.True(Program.Click("menu_btn"));
+        Assert.Equal(0f, Time.timeScale);
+        Assert.True(Program.Click("music_btn"));
+        Assert.True(Program.Click("sound_btn"));
+        Assert.False(GUIScript.Instance.backgroundMusic.isPlaying);
+        Assert.Equal(0f, AudioListener.volume);
+
+        Assert.True(Program.Click("help_btn"));
+        Assert.Equal(new[] { 0 }, Pages());
+        Assert.True(Program.Click("nextHelpPage_btn"));
+        Assert.Equal(new[] { 1 }, Pages());
+        Assert.True(Program.Click("prevHelpPage_btn"));
+        Assert.True(Program.Click("prevHelpPage_btn"));
+        Assert.Equal(new[] { 3 }, Pages());
+        Assert.True(Program.Click("closeHelp_btn"));
+        Assert.Empty(Pages());
+
+        Assert.True(Program.Click("privacy"));
+        Assert.Contains(Engine.Log, line => line.StartsWith("OpenURL: http"));
+        Assert.True(Program.Click("subback_btn"));
+        Assert.Equal(1f, Time.timeScale);
+        Assert.DoesNotContain("subback_btn", Program.Show());
+
+        Engine.Shutdown();
+        Device.Start();
+        Assert.False(GUIScript.Instance.backgroundMusic.isPlaying);
+        Assert.Equal(0f, AudioListener.volume);
+        Assert.True(Program.Click("menu_btn"));
+        Assert.False(Engine.QuitRequested);
+        Assert.True(Program.Click("appquit_btn"));
+        Assert.True(Engine.QuitRequested);
+    }
+}
