@@ -112,7 +112,7 @@ public partial class GameLevelManagerScript : MonoBehaviour
         {
             {"Re", "Gr", "Ma", "Gr", "Bl", "Bl", "Gr"},
             {"Gr", "Gr", "Bl", "Ma", "Re", "Bl", "Bl"},
-            {"Re", "Re", "Br", "Gr", "Ye", "RE", "Ma"},
+            {"Re", "Re", "Br", "Gr", "Ye", "Re", "Ma"},
             {"Br", "Gr", "Ma", "Br", "Ye", "Gr", "Br"},
             {"Gr", "Re", "Br", "Re", "Bl", "Bl", "Ye"},
             { "Ye", "Gr", "Ye", "Ma", "Gr", "Bl", "Gr"},

@@ -1220,8 +1220,7 @@ public partial class GameLevelManagerScript : MonoBehaviour
     /// </summary>
     public void LoadLevel_241()
     {
-        // Row 7 has "MC_Rn " on odd columns. Row 8 alternates that value with "SVRn". Cell strings
-        // are used exactly as written, character for character.
+        // Row 7 has "MC_Rn" on odd columns. Row 8 alternates that value with "SVRn".
         var cellContent = new string[,] {
             {CRn,
                 CRn,
@@ -1287,23 +1286,23 @@ public partial class GameLevelManagerScript : MonoBehaviour
                 CRn,
                 CRn},
             {CRn,
-                "MC_Rn ",
+                "MC_Rn",
                 CRn,
-                "MC_Rn ",
+                "MC_Rn",
                 CRn,
-                "MC_Rn ",
+                "MC_Rn",
                 CRn,
-                "MC_Rn ",
+                "MC_Rn",
                 CRn},
-            {"MC_Rn ",
+            {"MC_Rn",
                 "SVRn",
-                "MC_Rn ",
+                "MC_Rn",
                 "SVRn",
-                "MC_Rn ",
+                "MC_Rn",
                 "SVRn",
-                "MC_Rn ",
+                "MC_Rn",
                 "SVRn",
-                "MC_Rn "}
+                "MC_Rn"}
         };
 
         // Rows 0 to 3 alternate "sto" on even columns with "dje" on odd columns. Row 0's odd

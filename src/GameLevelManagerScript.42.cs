@@ -749,7 +749,7 @@ public partial class GameLevelManagerScript : MonoBehaviour
         string[,] _layersCells = {
                                      {"act|spp", "act|spp",  "act|spp",  "act|spp",        "zf5|dje|spp",  "act|spp",  "act|spp",  "act|spp",  "act|spp"},
                                      {"act",     "act",      "act",      "zf5|dje",        "dje",          "zf5|dje",  "act",      "act",      "act"},
-                                     {"act",     "act",      "zf5|dje",  "act",            "dje",          "act",      "azf5|dject","act",     "act"},
+                                     {"act",     "act",      "zf5|dje",  "act",            "dje",          "act",      "zf5|dje","act",     "act"},
                                      {"act",     "zf5|dje",  "act",      "act",            "dje",          "act",      "act",      "zf5|dje",  "act"},
                                      {"zf5|dje", "act",      "act",      "act",            "sts|chs",      "act",      "act",      "act",      "zf5|dje"},
                                      {"act",     "zf5|dje",  "act",      "act",             "dje",         "act",      "act",      "zf5|dje",  "act"},
