@@ -7,6 +7,9 @@ public class CandyOrderVictoryCondition : AbstractVictoryCondition
 {
     public class CandyOrderElement
     {
+        /// <summary>
+        /// Also the index of the type's picture in InGameWindow.candyOrderSprites.
+        /// </summary>
         public enum CandyOrderType
         {
             RedCandy,
@@ -26,18 +29,20 @@ public class CandyOrderVictoryCondition : AbstractVictoryCondition
             MegaCandyAndMegaCandy
         }
 
+        public CandyOrderType Type;
         public int CountToColect;
         public int CountCollected;
 
         public CandyOrderElement(CandyOrderType type, int count)
         {
-            // TODO(#7)
+            Type = type;
+            CountToColect = count;
+            CountCollected = 0;
         }
 
         public int MyTypeToInt()
         {
-            // TODO(#7)
-            return 0;
+            return (int)Type;
         }
     }
 
@@ -45,23 +50,71 @@ public class CandyOrderVictoryCondition : AbstractVictoryCondition
 
     public void AddCandyOrderElement(CandyOrderElement element)
     {
-        // TODO(#7)
+        CandyOrderElements.Add(element);
     }
 
     public static CandyOrderElement.CandyOrderType GetOrderTypeForRegularCandy(PlaneScript.BrickTypeEnum brickType)
     {
-        // TODO(#7)
-        return CandyOrderElement.CandyOrderType.RedCandy;
+        switch (brickType)
+        {
+            case PlaneScript.BrickTypeEnum.GreenBrick:
+                return CandyOrderElement.CandyOrderType.GreenCandy;
+            case PlaneScript.BrickTypeEnum.BlueBrick:
+                return CandyOrderElement.CandyOrderType.BlueCandy;
+            case PlaneScript.BrickTypeEnum.MagentaBrick:
+                return CandyOrderElement.CandyOrderType.MagentaCandy;
+            case PlaneScript.BrickTypeEnum.YellowBrick:
+                return CandyOrderElement.CandyOrderType.YellowCandy;
+            case PlaneScript.BrickTypeEnum.BrownBrick:
+                return CandyOrderElement.CandyOrderType.BrownCandy;
+            case PlaneScript.BrickTypeEnum.RedBrick:
+            default:
+                return CandyOrderElement.CandyOrderType.RedCandy;
+        }
     }
 
+    /// <summary>
+    /// Counts candies of a type towards every element that orders it.
+    /// </summary>
     public void UpdateCandyOrderElement(CandyOrderElement.CandyOrderType type, int count)
     {
-        // TODO(#7)
+        foreach (CandyOrderElement element in CandyOrderElements)
+        {
+            if (element.Type == type)
+            {
+                element.CountCollected += count;
+            }
+        }
     }
 
     public bool IsVictoryConditionReached()
     {
-        // TODO(#7)
-        return false;
+        foreach (CandyOrderElement element in CandyOrderElements)
+        {
+            if (element.CountCollected < element.CountToColect)
+            {
+                return false;
+            }
+        }
+        return true;
+    }
+
+    public override bool IsReached(GameControllerScript gc)
+    {
+        return IsVictoryConditionReached();
+    }
+
+    public override string GetTooltip()
+    {
+        return "Collect the candies ordered";
+    }
+
+    public override string GetLooseTooltip()
+    {
+        if (IsVictoryConditionReached())
+        {
+            return string.Empty;
+        }
+        return "Candies still ordered";
     }
 }

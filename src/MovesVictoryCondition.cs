@@ -3,8 +3,15 @@
 /// </summary>
 public class MovesVictoryCondition : AbstractVictoryCondition
 {
+    public int Moves;
+
     public MovesVictoryCondition(int moves)
     {
-        // TODO(#7)
+        Moves = moves;
+    }
+
+    public override string GetTooltip()
+    {
+        return "Moves: " + Moves;
     }
 }
