@@ -3,13 +3,19 @@
 /// </summary>
 public class CoinsButton : UpgradedButton
 {
+    private CoinsPack pack;
+
+    /// <summary>
+    /// Shows the pack's coins, and its price once the store has told it.
+    /// </summary>
     public void SetButton(CoinsPack pack)
     {
-        // TODO(#10)
+        this.pack = pack;
+        Caption = pack.IsPriceSet ? pack.Coins + " coins\n" + pack.Price : pack.Coins + " coins";
     }
 
     protected override void DoAction()
     {
-        // TODO(#10)
+        Events.instance.Raise(new BuyCoinsButtonPress { Pack = pack });
     }
 }

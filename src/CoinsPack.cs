@@ -3,6 +3,14 @@
 /// </summary>
 public class CoinsPack
 {
+    public string ProductId;
+    public int Coins;
+    public string Price = string.Empty;
     public bool IsPriceSet;
-    // TODO(#10)
+
+    public CoinsPack(string productId, int coins)
+    {
+        ProductId = productId;
+        Coins = coins;
+    }
 }

@@ -3,18 +3,31 @@
 /// </summary>
 public class PurchaseButton : UpgradedButton
 {
+    private PurchaseContainer purchase;
+    private string additionalPriceText = string.Empty;
+
     public void SetButton(PurchaseContainer purchase)
     {
-        // TODO(#10)
+        this.purchase = purchase;
+        UpdateCaption();
     }
 
+    /// <summary>
+    /// Text shown before the price, e.g. "Buy ".
+    /// </summary>
     public void AdditionalPriceText(string text)
     {
-        // TODO(#10)
+        additionalPriceText = text;
+        UpdateCaption();
+    }
+
+    private void UpdateCaption()
+    {
+        Caption = purchase != null ? additionalPriceText + purchase.Price + " coins" : additionalPriceText;
     }
 
     protected override void DoAction()
     {
-        // TODO(#10)
+        Events.instance.Raise(new PurchaseButtonPress { Button = this, Purchase = purchase });
     }
 }
