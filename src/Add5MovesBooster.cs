@@ -1,3 +1,5 @@
+using UnityEngine;
+
 /// <summary>
 /// In play: five more moves.
 /// </summary>
@@ -7,10 +9,26 @@ public class Add5MovesBooster : AbstractBooster
 
     private bool active = false;
 
+    /// <summary>
+    /// First activation ever grants 3 free rounds if the next level has no stars yet; the _known
+    /// key makes this happen only once.
+    /// </summary>
     public override bool Active
     {
         get { return active; }
-        set { active = value; }
+        set
+        {
+            if (value == true && !PlayerPrefs.HasKey(ClassName + "_known"))
+            {
+                if (!PlayerPrefs.HasKey("stars_" + (GameControllerScript.currentLevel + 1)))
+                {
+                    BoosterManager.AddBoosterRounds(ClassName, 3);
+                }
+                PlayerPrefs.SetInt(ClassName + "_known", 0);
+                PPManager.Save();
+            }
+            active = value;
+        }
     }
 
     public Add5MovesBooster() : base(ClassName)
@@ -20,12 +38,29 @@ public class Add5MovesBooster : AbstractBooster
 
     public override void ApplyBooster(GameControllerScript gameController)
     {
-        // TODO(#10)
+        GA.API.Design.NewEvent("BoosterUsed:" + Name + ":Level:" + GameControllerScript.currentLevel.ToString("D3"));
+        GA.API.Design.NewEvent("Level:" + GameControllerScript.currentLevel.ToString("D3") + ":BoosterUsed:" + Name);
+        // As a paid continue does: the victory conditions and the controller's own limit both
+        // get the five moves.
+        VictoryConditionManager.addTurns(5);
+        gameController.combinationsLimit += 5;
     }
 
+    /// <summary>
+    /// Always true: it needs no selected candy, so it works as soon as it is selected.
+    /// </summary>
     public override bool canEffect(GameControllerScript gameController)
     {
-        // TODO(#10)
-        return false;
+        return true;
+    }
+
+    public override string GetShopText()
+    {
+        return "+5 Moves\n\nGives five\nmore moves";
+    }
+
+    public override string GetName()
+    {
+        return "+5 Moves";
     }
 }

@@ -1,5 +1,7 @@
+using UnityEngine;
+
 /// <summary>
-/// In play: more seconds on a timed level.
+/// In play: five more seconds on a timed level.
 /// </summary>
 public class Add5SecondBooster : AbstractBooster
 {
@@ -7,10 +9,26 @@ public class Add5SecondBooster : AbstractBooster
 
     private bool active = false;
 
+    /// <summary>
+    /// First activation ever grants 3 free rounds if the next level has no stars yet; the _known
+    /// key makes this happen only once.
+    /// </summary>
     public override bool Active
     {
         get { return active; }
-        set { active = value; }
+        set
+        {
+            if (value == true && !PlayerPrefs.HasKey(ClassName + "_known"))
+            {
+                if (!PlayerPrefs.HasKey("stars_" + (GameControllerScript.currentLevel + 1)))
+                {
+                    BoosterManager.AddBoosterRounds(ClassName, 3);
+                }
+                PlayerPrefs.SetInt(ClassName + "_known", 0);
+                PPManager.Save();
+            }
+            active = value;
+        }
     }
 
     public Add5SecondBooster() : base(ClassName)
@@ -20,12 +38,27 @@ public class Add5SecondBooster : AbstractBooster
 
     public override void ApplyBooster(GameControllerScript gameController)
     {
-        // TODO(#10)
+        GA.API.Design.NewEvent("BoosterUsed:" + Name + ":Level:" + GameControllerScript.currentLevel.ToString("D3"));
+        GA.API.Design.NewEvent("Level:" + GameControllerScript.currentLevel.ToString("D3") + ":BoosterUsed:" + Name);
+        // The timer is set to what is left plus five seconds.
+        VictoryConditionManager.ResetTimer((int)VictoryConditionManager.GetRemainingTime() + 5);
     }
 
+    /// <summary>
+    /// Always true: it needs no selected candy, so it works as soon as it is selected.
+    /// </summary>
     public override bool canEffect(GameControllerScript gameController)
     {
-        // TODO(#10)
-        return false;
+        return true;
+    }
+
+    public override string GetShopText()
+    {
+        return "+5 Seconds\n\nGives five\nmore seconds";
+    }
+
+    public override string GetName()
+    {
+        return "+5 Seconds";
     }
 }

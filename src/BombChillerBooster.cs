@@ -1,5 +1,7 @@
+using UnityEngine;
+
 /// <summary>
-/// In play: more turns on every timed bomb.
+/// In play: five more turns on every timed bomb.
 /// </summary>
 public class BombChillerBooster : AbstractBooster
 {
@@ -7,10 +9,26 @@ public class BombChillerBooster : AbstractBooster
 
     private bool active = false;
 
+    /// <summary>
+    /// First activation ever grants 3 free rounds if the next level has no stars yet; the _known
+    /// key makes this happen only once.
+    /// </summary>
     public override bool Active
     {
         get { return active; }
-        set { active = value; }
+        set
+        {
+            if (value == true && !PlayerPrefs.HasKey(ClassName + "_known"))
+            {
+                if (!PlayerPrefs.HasKey("stars_" + (GameControllerScript.currentLevel + 1)))
+                {
+                    BoosterManager.AddBoosterRounds(ClassName, 3);
+                }
+                PlayerPrefs.SetInt(ClassName + "_known", 0);
+                PPManager.Save();
+            }
+            active = value;
+        }
     }
 
     public BombChillerBooster() : base(ClassName)
@@ -20,12 +38,27 @@ public class BombChillerBooster : AbstractBooster
 
     public override void ApplyBooster(GameControllerScript gameController)
     {
-        // TODO(#10)
+        GA.API.Design.NewEvent("BoosterUsed:" + Name + ":Level:" + GameControllerScript.currentLevel.ToString("D3"));
+        GA.API.Design.NewEvent("Level:" + GameControllerScript.currentLevel.ToString("D3") + ":BoosterUsed:" + Name);
+        // The same turn-back a paid continue gives the bombs.
+        GameControllerScript.UpdateBombsCounter(5);
     }
 
+    /// <summary>
+    /// Always true: it needs no selected candy, so it works as soon as it is selected.
+    /// </summary>
     public override bool canEffect(GameControllerScript gameController)
     {
-        // TODO(#10)
-        return false;
+        return true;
+    }
+
+    public override string GetShopText()
+    {
+        return "Bomb Chiller\n\nGives every bomb\nfive more turns";
+    }
+
+    public override string GetName()
+    {
+        return "Bomb Chiller";
     }
 }

@@ -1,5 +1,7 @@
+using UnityEngine;
+
 /// <summary>
-/// In play: swaps two candies without a match.
+/// In play: swaps two candies without a match, and the swap costs no move.
 /// </summary>
 public class FreeMoveCandyBooster : AbstractBooster
 {
@@ -7,10 +9,26 @@ public class FreeMoveCandyBooster : AbstractBooster
 
     private bool active = false;
 
+    /// <summary>
+    /// First activation ever grants 3 free rounds if the next level has no stars yet; the _known
+    /// key makes this happen only once.
+    /// </summary>
     public override bool Active
     {
         get { return active; }
-        set { active = value; }
+        set
+        {
+            if (value == true && !PlayerPrefs.HasKey(ClassName + "_known"))
+            {
+                if (!PlayerPrefs.HasKey("stars_" + (GameControllerScript.currentLevel + 1)))
+                {
+                    BoosterManager.AddBoosterRounds(ClassName, 3);
+                }
+                PlayerPrefs.SetInt(ClassName + "_known", 0);
+                PPManager.Save();
+            }
+            active = value;
+        }
     }
 
     public FreeMoveCandyBooster() : base(ClassName)
@@ -20,12 +38,32 @@ public class FreeMoveCandyBooster : AbstractBooster
 
     public override void ApplyBooster(GameControllerScript gameController)
     {
-        // TODO(#10)
+        GA.API.Design.NewEvent("BoosterUsed:" + Name + ":Level:" + GameControllerScript.currentLevel.ToString("D3"));
+        GA.API.Design.NewEvent("Level:" + GameControllerScript.currentLevel.ToString("D3") + ":BoosterUsed:" + Name);
+        // The swap goes through as a valid one does, but no move is counted, so the turn's
+        // counters (bombs, chocolate, cannons) do not move either. The pair stays selected: the
+        // controller reads it when it resolves the swap.
+        gameController.DoCombination(gameController.selectedObject, gameController.secondSelectedObject);
     }
 
+    /// <summary>
+    /// Only two resting candies the player has dragged one onto the other can be swapped.
+    /// </summary>
     public override bool canEffect(GameControllerScript gameController)
     {
-        // TODO(#10)
-        return false;
+        return (gameController.selectedObject != null && gameController.secondSelectedObject != null &&
+                !gameController.selectedObject.IsMoving && !gameController.secondSelectedObject.IsMoving &&
+                gameController.selectedObject.IsCandyAllowedToBeMoved() &&
+                gameController.secondSelectedObject.IsCandyAllowedToBeMoved());
+    }
+
+    public override string GetShopText()
+    {
+        return "Free Move\n\nSwap two candies\nwithout a match";
+    }
+
+    public override string GetName()
+    {
+        return "Free Move";
     }
 }
