@@ -87,21 +87,22 @@ public static class Program
         return point.x >= 0 && point.x <= Screen.width && point.y >= 0 && point.y <= Screen.height;
     }
 
-    /// <summary>The buttons a player can see: active, with a collider, on the screen.</summary>
+    /// <summary>The buttons a player can see: active, with a collider, on the screen; top to bottom, left to right.</summary>
     static GameObject[] Buttons()
     {
         return Engine.Objects.Where(o => o.activeInHierarchy && o.collider2D != null && o.collider2D.enabled
             && (o.GetComponent<Button>() != null || o.GetComponent<UpgradedButton>() != null)
-            && OnScreen(Engine.ScreenPointOf(o))).ToArray();
+            && OnScreen(Engine.ScreenPointOf(o)))
+            .OrderByDescending(o => Engine.ScreenPointOf(o).y).ThenBy(o => Engine.ScreenPointOf(o).x).ToArray();
     }
 
     /// <summary>
-    /// Presses and releases the pointer on the button of that name that is on the screen, the
-    /// n-th from the left and top where several share it.
+    /// Presses and releases the pointer on the button of that name (or caption, e.g. a level's
+    /// number) that is on the screen, the n-th from the left and top where several share it.
     /// </summary>
     public static bool Click(string name, int n = 1)
     {
-        GameObject target = Buttons().Where(o => o.name == name)
+        GameObject target = Buttons().Where(o => o.name == name || Caption(o) == name)
             .OrderByDescending(o => Engine.ScreenPointOf(o).y).ThenBy(o => Engine.ScreenPointOf(o).x).Skip(n - 1).FirstOrDefault();
         if (target == null)
         {
@@ -138,6 +139,20 @@ public static class Program
         return true;
     }
 
+    static string Caption(GameObject button)
+    {
+        Button script = button.GetComponent<Button>();
+        return script != null && script.myTextMesh != null ? script.myTextMesh.text : null;
+    }
+
+    /// <summary>A button's name; an open level's button adds its number and stars, as the player sees them on it.</summary>
+    static string Describe(GameObject button)
+    {
+        Button script = button.GetComponent<Button>();
+        bool stars = !string.IsNullOrEmpty(Caption(button)) && script.starsIcon != null && script.starsIcon.gameObject.activeInHierarchy && script.starsIcon.sprite != null;
+        return stars ? button.name + " [" + Caption(button) + ", " + script.starsIcon.sprite.name + "]" : button.name;
+    }
+
     /// <summary>
     /// What a player sees: the active window, the texts and buttons on the screen, and in play the
     /// board, top row first, each cell as its candy (type, then kind when special) and its layer.
@@ -153,7 +168,7 @@ public static class Program
                 text.AppendLine("text " + label.transform.parent.name + "/" + label.name + ": " + label.text.Replace("\n", " "));
             }
         }
-        text.AppendLine("buttons: " + string.Join(", ", Buttons().Select(o => o.name)));
+        text.AppendLine("buttons: " + string.Join(", ", Buttons().Select(Describe)));
         if (GameControllerScript.gameState == GameControllerScript.GameStateEnum.Playing && GameControllerScript.instance.gameField.GameFieldElements != null)
         {
             text.AppendLine("board:");

@@ -1,3 +1,4 @@
+using System;
 using UnityEngine;
 
 public static partial class Scene
@@ -62,7 +63,8 @@ public static partial class Scene
     /// <summary>
     /// The legacy level-select grid: a page prefab of 12 level buttons, copied twelve times into
     /// the holder that scrolls them; the page shown sits on the window, so its buttons keep their
-    /// places. It answers the same button as the level map, so the scene holds it switched off.
+    /// places. It answers the same button as the level map, so the scene holds it switched off;
+    /// GAME_LEVEL_SELECT=grid keeps it on, and as it answers after the map, the grid shows.
     /// </summary>
     static void LevelSelect(Transform ui)
     {
@@ -76,7 +78,7 @@ public static partial class Scene
             level.starsIcon = Picture(level, "Stars");
         }
         Fill(select, "levSelectStarsSprites", 4);
-        select.gameObject.SetActive(false);
+        select.gameObject.SetActive(Environment.GetEnvironmentVariable("GAME_LEVEL_SELECT") == "grid");
     }
 
     /// <summary>The candy-order block, hidden: three candy icons, each with the count still needed.</summary>

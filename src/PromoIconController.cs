@@ -7,8 +7,16 @@ public class PromoIconController : MonoBehaviour
 {
     public static PromoIconController I;
 
+    void Awake()
+    {
+        I = this;
+    }
+
+    /// <summary>
+    /// The icon hides while the promo window it stands for is open.
+    /// </summary>
     public void EnablePromoIcon(bool enable)
     {
-        // TODO(#8)
+        gameObject.SetActive(enable);
     }
 }

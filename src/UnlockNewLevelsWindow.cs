@@ -142,8 +142,8 @@ public class UnlockNewLevelsWindow : Window
         {
             PlayerPrefs.SetInt("level_" + Window.levelSet, 0);
             PlayerPrefs.SetInt("stars_" + Window.levelSet, 0);
-            // current_level is zero-based, so for set 21 it becomes 20.
-            PlayerPrefs.SetInt("current_level", Window.levelSet - 1);
+            // current_level holds the 1-based next level, here the set's first level.
+            PlayerPrefs.SetInt("current_level", Window.levelSet);
             PPManager.Save();
             UnlockSet(Window.levelSet);
             // "D3" pads the set number, for example 21 to "021", so event names sort evenly.
@@ -370,9 +370,8 @@ public class UnlockNewLevelsWindow : Window
         for (int i = 0; i < questsIcons.Length; i++)
         {
             questsIcons[i].sprite = lockedQuest;
-            // This loop reads the ID with index i from 0 to 2, while other code writes
-            // "LU{set}quest{i}ID" with i from 1 to 3.
-            if (PlayerPrefs.GetString("LU" + level + "quest" + i + "ID", "null") != "null")
+            // Icon i shows quest i + 1: the IDs are kept as "LU{set}quest{1..3}ID".
+            if (PlayerPrefs.GetString("LU" + level + "quest" + (i + 1) + "ID", "null") != "null")
             {
                 questsIcons[i].sprite = unlockedQuest;
             }
