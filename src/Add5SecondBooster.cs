@@ -40,8 +40,8 @@ public class Add5SecondBooster : AbstractBooster
     {
         GA.API.Design.NewEvent("BoosterUsed:" + Name + ":Level:" + GameControllerScript.currentLevel.ToString("D3"));
         GA.API.Design.NewEvent("Level:" + GameControllerScript.currentLevel.ToString("D3") + ":BoosterUsed:" + Name);
-        // The timer is set to what is left plus five seconds.
-        VictoryConditionManager.ResetTimer((int)VictoryConditionManager.GetRemainingTime() + 5);
+        // Five seconds more on the timer.
+        VictoryConditionManager.ResetTimer(5);
     }
 
     /// <summary>
