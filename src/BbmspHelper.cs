@@ -3,14 +3,17 @@
 /// </summary>
 public static class BbmspHelper
 {
+    /// <summary>
+    /// 0 when connected; otherwise the platform's error code, as PubNubWindow.ShowMessage lists
+    /// them.
+    /// </summary>
     public static int CheckBBMConnection()
     {
-        // TODO(#11)
-        return 0;
+        return MessengerSdk.Platform.ConnectionState;
     }
 
     public static void InviteToDownload()
     {
-        // TODO(#11)
+        MessengerSdk.Platform.InviteToDownload();
     }
 }
