@@ -18,6 +18,14 @@ public static class Program
 
     public static int Main()
     {
+        // Without a server named, the game's web server stand-in runs beside the game.
+        GameServer server = null;
+        if (string.IsNullOrEmpty(Environment.GetEnvironmentVariable("GAME_SERVER_URL")))
+        {
+            server = new GameServer();
+            Environment.SetEnvironmentVariable("GAME_SERVER_URL", server.Url);
+            Console.Error.WriteLine("Game server: " + server.Url);
+        }
         Engine.Load(Scene.Build);
         // The first second: every script starts and the home window slides in.
         Engine.Run(1f, FrameLength);
@@ -64,6 +72,10 @@ public static class Program
             }
         }
         Engine.Shutdown();
+        if (server != null)
+        {
+            server.Dispose();
+        }
         return 0;
     }
 
@@ -91,7 +103,7 @@ public static class Program
     static GameObject[] Buttons()
     {
         return Engine.Objects.Where(o => o.activeInHierarchy && o.collider2D != null && o.collider2D.enabled
-            && (o.GetComponent<Button>() != null || o.GetComponent<UpgradedButton>() != null)
+            && (o.GetComponent<Button>() != null || o.GetComponent<UpgradedButton>() != null || o.GetComponent<SelectableButton>() != null)
             && OnScreen(Engine.ScreenPointOf(o))).ToArray();
     }
 
