@@ -1,4 +1,5 @@
 using UnityEngine;
+using UnityEngine.StandIn;
 
 public static partial class Scene
 {
@@ -72,7 +73,15 @@ public static partial class Scene
         window.header = Picture(window.pubnubWindowHolder.transform, "header").transform;
         window.headerLabel = Label(window.header, "headerLabel");
         window.holder = Child(window.pubnubWindowHolder.transform, "holder").transform;
-        window.scrollController = Add<ScrollControllerModificated>(Child(window.holder, "scrollController"));
+        window.scrollController = Add<ScrollControllerModificated>(Child(window.holder, "scrollController", 0f, 30f));
+        var line = Child(prefabs, "contact_btn");
+        Add<SpriteRenderer>(line).sprite = Engine.CreateSprite("contact_btn", 40f, 8f);
+        Add<BoxCollider2D>(line).size = new Vector2(40f, 8f);
+        var selectable = Add<SelectableButton>(line);
+        selectable.nameLabel = Label(line.transform, "nameLabel");
+        selectable.messageLabel = Label(line.transform, "messageLabel");
+        selectable.checkMark = Label(line.transform, "checkMark", "[x]").gameObject;
+        Set(window.scrollController, "itemPrefab", line);
         NewButton(window.holder, "close_pn_btn");
         NewButton(window.holder, "invite_pn_btn");
         window.mainButton = NewButton(window.holder, "accept_pn_btn");
