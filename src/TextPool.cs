@@ -7,6 +7,11 @@ public class TextPool : MonoBehaviour
 {
     public static TextPool Instance;
 
+    void Awake()
+    {
+        Instance = this;
+    }
+
     public void PlayEffect(string text, Color color, Vector3 position)
     {
         // TODO(#6)
