@@ -7,4 +7,10 @@ public class CoilCandyDestroyEffect : AbstractDestroyEffect
     {
         // TODO(#6)
     }
+
+    public override float Play(GameControllerScript gc)
+    {
+        // TODO(#6)
+        return 0f;
+    }
 }

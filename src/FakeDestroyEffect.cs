@@ -5,6 +5,10 @@ public class FakeDestroyEffect : AbstractDestroyEffect
 {
     public FakeDestroyEffect()
     {
-        // TODO(#5)
+    }
+
+    public override float Play(GameControllerScript gc)
+    {
+        return 0f;
     }
 }
