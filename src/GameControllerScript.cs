@@ -2548,8 +2548,8 @@ public class GameControllerScript : MonoBehaviour
         selectedObject.startMoving(tmp.x, tmp.y, tmpSecond.x, tmpSecond.y);
         secondSelectedObject.startMoving(tmpSecond.x, tmpSecond.y, tmp.x, tmp.y);
         gameSubState = GameSubStateEnum.BrickIsMovingDown;
-        selectedObject = null;
-        secondSelectedObject = null;
+        this.selectedObject = null;
+        this.secondSelectedObject = null;
     }
 
     /// <summary>
