@@ -165,7 +165,7 @@ public static class Program
                     GameFieldElement cell = GameControllerScript.instance.gameField.GameFieldElements[y, x];
                     text.Append(candy == null ? "--" : candy.BrickType.ToString().Substring(0, 2));
                     text.Append(candy == null || candy.BrickSuperType == PlaneScript.BrickSuperTypeEnum.Regular ? " " : candy.BrickSuperType.ToString().Substring(0, 1));
-                    text.Append(cell == null || cell.Layer == null ? "  " : cell.Layer.ElementType.ToString().Substring(0, 2));
+                    text.Append(cell == null || cell.Layer == null || cell.Layer.ElementType == GameFieldElement.AbstractLayer.LayerType.Active ? "  " : cell.Layer.ElementType.ToString().Substring(0, 2));
                     text.Append(' ');
                 }
                 text.AppendLine();
