@@ -57,7 +57,7 @@ public class BoardTests
     }
 
     [Fact]
-    public void AMatchingSwapClearsTheLineRefillsAndCountsAMove()
+    public void AMatchingSwapClearsTheLineTheFallCascadesTheBoardRefillsAndAMoveCounts()
     {
         Device.Run(MatchingSwap);
     }
@@ -67,9 +67,10 @@ public class BoardTests
         Play(7);
         PaintWithNoMove();
         // Row 3 reads green, red, blue, red, red: swapping the red at 1 with the blue at 2 makes
-        // three reds, on the jelly.
+        // three reds, on the jelly. Column 4 then falls onto a green at 4, 2 with two more greens.
         At(3, 3).BrickType = At(4, 3).BrickType;
-        PlaneScript[] line = { At(1, 3), At(3, 3), At(4, 3) };
+        At(4, 4).BrickType = At(4, 2).BrickType;
+        PlaneScript[] cleared = { At(1, 3), At(3, 3), At(4, 3), At(4, 2), At(4, 4), At(4, 5) };
         PlaneScript above = At(3, 4);
 
         Assert.True(Program.Swipe(1, 3, "right"));
@@ -77,7 +78,7 @@ public class BoardTests
 
         Assert.Equal(1, GameControllerScript.moves);
         PlaneScript[] onBoard = GameControllerScript.GameBricks.Cast<PlaneScript>().ToArray();
-        Assert.All(line, candy => Assert.DoesNotContain(candy, onBoard));
+        Assert.All(cleared, candy => Assert.DoesNotContain(candy, onBoard));
         Assert.Same(above, At(3, 3));
         Assert.True(BoardIsFull());
         Assert.Equal(GameFieldElement.AbstractLayer.LayerType.Active, GameControllerScript.instance.gameField.GameFieldElements[3, 2].Layer.ElementType);
@@ -113,18 +114,25 @@ public class BoardTests
     }
 
     [Fact]
-    public void WithNoMoveLeftTheBoardIsShuffled()
+    public void AHintShowsAfterFiveIdleSecondsAndWithNoMoveLeftTheBoardIsShuffled()
     {
-        Device.Run(NoMoveLeft);
+        Device.Run(HintAndShuffle);
     }
 
-    static void NoMoveLeft()
+    static void HintAndShuffle()
     {
         Play(7);
         PaintWithNoMove();
-        PlaneScript[] before = GameControllerScript.GameBricks.Cast<PlaneScript>().ToArray();
+        At(3, 3).BrickType = At(4, 3).BrickType;
+        // A refused swap ends a turn: the end-of-turn check finds the moves left for the hint.
+        Assert.True(Program.Swipe(6, 6, "up"));
+        Device.Wait(5.5f);
+        PlaneScript[] hint = GameControllerScript.GameBricks.Cast<PlaneScript>().Where(c => c != null && c.transform.localScale.x == 0.5f).ToArray();
+        Assert.Equal(3, hint.Length);
+        Assert.Single(hint.Select(c => c.BrickType).Distinct());
 
-        // The refused swap sends the board through its end-of-turn check, which finds no move.
+        PaintWithNoMove();
+        PlaneScript[] before = GameControllerScript.GameBricks.Cast<PlaneScript>().ToArray();
         Assert.True(Program.Swipe(4, 4, "up"));
         Device.Wait(1f);
         Assert.Contains("No switches Shuffling...", Program.Show());
