@@ -63,10 +63,6 @@ public class GameField : MonoBehaviour
                     lowest = layer;
                 }
 
-                if (element.Layer == null)
-                {
-                    element.AddLayer(GameFieldElement.AbstractLayer.LayerType.Active);
-                }
                 GameFieldElements[y, x] = element;
 
                 AddFieldBlock(y, x, element);
@@ -174,11 +170,7 @@ public class GameField : MonoBehaviour
     /// </summary>
     public void RegularCandyHit(int y, int x, GameControllerScript gc)
     {
-        GameFieldElement element = GetElement(y, x);
-        if (element == null)
-        {
-            return;
-        }
+        GameFieldElement element = GameFieldElements[y, x];
 
         if (IsPrizonBlock(y, x))
         {
@@ -209,11 +201,7 @@ public class GameField : MonoBehaviour
     /// </summary>
     public void RemoveLayerAndAddActiveIfNull(int y, int x, GameFieldElement.AbstractLayer.LayerType layerType)
     {
-        GameFieldElement element = GetElement(y, x);
-        if (element == null)
-        {
-            return;
-        }
+        GameFieldElement element = GameFieldElements[y, x];
 
         GameFieldElement.AbstractLayer above = null;
         for (GameFieldElement.AbstractLayer layer = element.Layer; layer != null; layer = layer.Child)
@@ -283,8 +271,7 @@ public class GameField : MonoBehaviour
             GameControllerScript.VectorXY target = field.GameFieldElements[source.Y, source.X].GetTeleportCoordinates();
             PlaneScript candy = GameControllerScript.GameBricks[source.Y, source.X];
 
-            if (target == null || candy == null || candy.IsMoving || !candy.IsCandyAllowedToBeMoved() ||
-                !GameControllerScript.ItemIsInMatrix(target.Y, target.X) || GameControllerScript.GameBricks[target.Y, target.X] != null ||
+            if (candy == null || candy.IsMoving || !candy.IsCandyAllowedToBeMoved() || GameControllerScript.GameBricks[target.Y, target.X] != null ||
                 !field.CandyIsAllowedAtThisPosition(target.Y, target.X) || !gc.isCellEmpty(target.Y, target.X))
             {
                 continue;

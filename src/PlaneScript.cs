@@ -164,10 +164,7 @@ public class PlaneScript : MonoBehaviour
                 myRenderer.sprite = regular[colour];
                 break;
             case BrickSuperTypeEnum.JellyFish:
-                if (myGameController.jfRegularSprites != null && colour < myGameController.jfRegularSprites.Length)
-                {
-                    myRenderer.sprite = myGameController.jfRegularSprites[colour];
-                }
+                myRenderer.sprite = myGameController.jfRegularSprites[colour];
                 break;
         }
     }
@@ -290,8 +287,7 @@ public class PlaneScript : MonoBehaviour
         {
             return false;
         }
-        GameFieldElement cell = myGameController.gameField.GameFieldElements[positionY, positionX];
-        return cell == null || !cell.Layer.IsBlockNotAllowedToMoveLikeThis();
+        return !myGameController.gameField.GameFieldElements[positionY, positionX].Layer.IsBlockNotAllowedToMoveLikeThis();
     }
 
     public bool CanBeConvertedToChocolate()
