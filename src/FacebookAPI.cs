@@ -59,6 +59,9 @@ public class FacebookAPI : MonoBehaviour
         // With the friends collected the login button gives way to the logout button.
         Window.backgroundWindow.ShowLoginButton = true;
 
+        // Signed in, the player's coins and levels meet those the server keeps under their id.
+        SyncScoresManager.Instance.Sync();
+
         if (PubNubWindow.pubnubWindowCalledType != PubnubWindowType.None)
         {
             Window.pubNubWindow.ShowPubnubWindowAfterFBLogin();

@@ -5,51 +5,52 @@ public static class GAHelper
 {
     public static void AdMobAction(AdMobAction action, string detail)
     {
-        // TODO(#12)
+        // The detail is left off when there is none, e.g. "AdMob:InterstitialShown".
+        GA.API.Design.NewEvent("AdMob:" + action + (string.IsNullOrEmpty(detail) ? string.Empty : ":" + detail));
     }
 
     public static void AutoInviteToDownload()
     {
-        // TODO(#12)
+        GA.API.Design.NewEvent("Social:Invite:AutoInviteToDownload");
     }
 
     public static void PubnubOpenedWithLivesRequest()
     {
-        // TODO(#12)
+        GA.API.Design.NewEvent("Social:Opened:LivesRequest");
     }
 
     public static void LifeRequested()
     {
-        // TODO(#12)
+        GA.API.Design.NewEvent("Social:Requested:Life");
     }
 
     public static void UnlockKeyRequested(int levelSet)
     {
-        // TODO(#12)
+        GA.API.Design.NewEvent("Social:Requested:Key:" + levelSet.ToString("D3"));
     }
 
     public static void WrongWindowType()
     {
-        // TODO(#12)
+        GA.API.Design.NewEvent("Social:Error:WrongWindowType");
     }
 
     public static void LifeAccepted()
     {
-        // TODO(#12)
+        GA.API.Design.NewEvent("Social:Accepted:Life");
     }
 
     public static void KeyAccepted(int level)
     {
-        // TODO(#12)
+        GA.API.Design.NewEvent("Social:Accepted:Key:" + level.ToString("D3"));
     }
 
     public static void LifeRequestAccepted()
     {
-        // TODO(#12)
+        GA.API.Design.NewEvent("Social:Accepted:LifeRequest");
     }
 
     public static void KeyRequestAccepted(int levelSet)
     {
-        // TODO(#12)
+        GA.API.Design.NewEvent("Social:Accepted:KeyRequest:" + levelSet.ToString("D3"));
     }
 }

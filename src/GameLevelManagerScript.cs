@@ -9,6 +9,9 @@ public partial class GameLevelManagerScript : MonoBehaviour {
 	/// In debug mode the testing levels are opened before saved unlocks are read.
 	/// </summary>
 	private void Start() {
+		// Ads start once, before debug mode opens levels: a new player is told from a returning
+		// one by the levels their own play opened.
+		AdsManager.Init();
 		if (GameDefines.DebugMode) {
 			LevelsController.Instance.OpenLevels(GameDefines.openLevelsForTesting); // testing
 		}

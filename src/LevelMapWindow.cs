@@ -87,6 +87,8 @@ public class LevelMapWindow : Window
     private void OnShow()
     {
         UpdateWheelBtn();
+        // Each time the map shows, a sister game's promo may come up over it.
+        BannersManager.Instance.ShowBanner(PromoImageRenderer, PromoWindow);
     }
 
     public void UpdateWheelBtn()

@@ -45,6 +45,8 @@ public class SyncScoresManager : MonoBehaviour
     }
     public void Sync()
     {
+        // The server keeps the player's data under their sign-in id; signed out it is empty.
+        userID = oldUserID = FacebookAPI.SelfId;
         // Ids shorter than six characters are treated as "default", which turns every later sync
         // into a no-op; SetData also needs at least six characters for its Substring.
         if (oldUserID.Length < 6)
@@ -140,6 +142,9 @@ public class SyncScoresManager : MonoBehaviour
             else
                 list.Add(levelData);
         }
+        // Levels won here that the server has not seen yet are sent up too.
+        if (tmp.Length > data.LevelsData.Length)
+            result = true;
         if (list.Count > 0)
             SaveLevelData(list.ToArray());
 

@@ -2,7 +2,8 @@
 // server on 127.0.0.1, on a free port, that answers the game's form POSTs by path. Each path is a
 // route, a handler of the posted fields that returns the text to answer; the routes are listed in
 // the constructor and each lives in its own part of this class (GameServer.Social.cs: /social and
-// /servertime). The engine sends every WWW request here when GAME_SERVER_URL names Url.
+// /servertime; GameServer.Sync.cs: /candydatasync_new; GameServer.Banners.cs: /banners). The
+// engine sends every WWW request here when GAME_SERVER_URL names Url.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -24,6 +25,8 @@ public partial class GameServer : IDisposable
     {
         routes["/social"] = Social;
         routes["/servertime"] = ServerTimeNow;
+        routes["/candydatasync_new"] = CandyDataSync;
+        routes["/banners"] = Banners;
 
         var probe = new TcpListener(IPAddress.Loopback, 0);
         probe.Start();
