@@ -7,7 +7,7 @@ using Xunit;
 public class LevelFlowTests
 {
     /// <summary>Progress kept on the phone before the game starts: levels 1..won won with one star.</summary>
-    static void Won(int won)
+    internal static void Won(int won)
     {
         Engine.LogWriter = null;
         Engine.Load(() => { });
@@ -21,7 +21,7 @@ public class LevelFlowTests
         PlayerPrefs.Save();
     }
 
-    static void ToMap()
+    internal static void ToMap()
     {
         Device.Start();
         Assert.True(Program.Click("selectlevel_btn"));
@@ -100,7 +100,7 @@ public class LevelFlowTests
     }
 
     /// <summary>What the game does when the level played is won (GameControllerScript's end of game).</summary>
-    static void Win(int score)
+    internal static void Win(int score)
     {
         GameControllerScript game = GameControllerScript.instance;
         GameControllerScript.score = score;

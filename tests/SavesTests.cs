@@ -1,37 +1,124 @@
+using System;
 using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
 using UnityEngine;
 using UnityEngine.StandIn;
 using Xunit;
 
 public class SavesTests
 {
+    /// <summary>Runs launches of the game, each on a phone of its own, with the player signed in to a server.</summary>
+    static void Online(string serverUrl, params Action[] launches)
+    {
+        Environment.SetEnvironmentVariable("GAME_SERVER_URL", serverUrl);
+        Environment.SetEnvironmentVariable("GAME_SIGN_IN", "alice01:bob001");
+        try
+        {
+            foreach (Action launch in launches)
+            {
+                Device.Run(launch);
+            }
+        }
+        finally
+        {
+            Environment.SetEnvironmentVariable("GAME_SERVER_URL", null);
+            Environment.SetEnvironmentVariable("GAME_SIGN_IN", null);
+        }
+    }
+
+    static void SignIn()
+    {
+        LevelFlowTests.ToMap();
+        Assert.True(Program.Click("btn_connect_to_facebook"));
+        Device.Wait(1f);
+    }
+
+    static void Click(string name)
+    {
+        Assert.True(Program.Click(name), name + " is not on the screen");
+        Device.Wait(1f);
+    }
+
     [Fact]
-    public void PrefsLostOnThePhoneComeBackFromTheBackupAtStart()
+    public void ProgressLostOnThePhoneComesBackFromTheBackupAndOnANewPhoneFromTheServer()
     {
-        Device.Run(LoseAndRestore);
+        using (var server = new GameServer())
+        {
+            Online(server.Url, WinThenLosePrefs, NewPhone);
+        }
     }
 
-    static void Saves()
+    static void WinThenLosePrefs()
     {
-        Engine.LogWriter = null;
-        Engine.Load(() => new GameObject("Saves Backup").AddComponent<SavesBackup>());
-    }
+        SignIn();
+        Click("1");
+        Click("play_btn");
+        LevelFlowTests.Win(1500);
+        // Back on the map the game signs in again and sends the win up.
+        Click("nextLevel_btn");
+        Click("selectlevel_btn");
 
-    static void LoseAndRestore()
-    {
-        Saves();
-        Assert.True(SavesBackup.firstStart);
-        PlayerPrefs.SetInt("level_1", 1200);
-        PlayerPrefs.SetString("SelfName", "Jürgen");
-        PlayerPrefs.Save();
-        SavesBackup.Instance.DoBackup();
-
+        Engine.Shutdown();
         File.Delete(Path.Combine(Application.persistentDataPath, "PlayerPrefs"));
-        SavesBackup.firstStart = false;
-        Saves();
+        LevelFlowTests.ToMap();
+        Click("1");
+        Assert.Contains("highScoreLabel: Highscore: 1500", Program.Show());
+    }
 
-        Assert.Equal(1200, PlayerPrefs.GetInt("level_1", 0));
-        Assert.Equal("Jürgen", PlayerPrefs.GetString("SelfName", ""));
-        Assert.False(SavesBackup.firstStart);
+    static void NewPhone()
+    {
+        LevelFlowTests.ToMap();
+        Assert.DoesNotContain("[2,", Program.Show());
+        Assert.True(Program.Click("btn_connect_to_facebook"));
+        Device.Wait(1f);
+        Assert.Contains("level_btn [2, 0 stars]", Program.Show());
+        Click("1");
+        Assert.Contains("highScoreLabel: Highscore: 1500", Program.Show());
+    }
+
+    [Fact]
+    public void DataNotSignedWithTheDataKeyIsNotTaken()
+    {
+        // A server that answers the sync with coins and levels signed with another key.
+        string body = "<players><player><entry_id>1</entry_id><coins>900</coins><levels>1;5000;3|2;4000;3|</levels></player></players>";
+        var probe = new TcpListener(IPAddress.Loopback, 0);
+        probe.Start();
+        string url = "http://127.0.0.1:" + ((IPEndPoint)probe.LocalEndpoint).Port + "/";
+        probe.Stop();
+        using (var listener = new HttpListener())
+        {
+            listener.Prefixes.Add(url);
+            listener.Start();
+            new Thread(() =>
+            {
+                try
+                {
+                    while (true)
+                    {
+                        HttpListenerContext context = listener.GetContext();
+                        bool sync = context.Request.Url.AbsolutePath == "/candydatasync_new";
+                        context.Response.StatusCode = sync ? 200 : 404;
+                        byte[] answer = Encoding.UTF8.GetBytes(sync ? body + Encryptor.SHA256Hash(body + "-OTHER_KEY") : "");
+                        context.Response.OutputStream.Write(answer, 0, answer.Length);
+                        context.Response.Close();
+                    }
+                }
+                catch (Exception)
+                {
+                }
+            }) { IsBackground = true }.Start();
+            Online(url, ForgedAnswer);
+        }
+    }
+
+    static void ForgedAnswer()
+    {
+        SignIn();
+        Assert.Equal(0, PurchaseManager.Instance.Coins);
+        Assert.DoesNotContain("[2,", Program.Show());
+        Assert.False(PlayerPrefs.HasKey("level_1"));
     }
 }
