@@ -8,7 +8,7 @@ using Xunit;
 public class SocialTests
 {
     /// <summary>Runs a body with the game's web server stand-in up and the sign-in account set.</summary>
-    static void Online(string account, Action<GameServer> body)
+    internal static void Online(string account, Action<GameServer> body)
     {
         using (var server = new GameServer())
         {
