@@ -120,12 +120,33 @@ public static class Program
         {
             return false;
         }
-        Vector2 point = Engine.ScreenPointOf(target);
+        Vector2 point = VisiblePoint(target);
         Engine.SetPointer(point, true);
         Engine.Step(FrameLength);
         Engine.SetPointer(point, false);
         Engine.Step(FrameLength);
         return true;
+    }
+
+    /// <summary>
+    /// Where a player would touch a button: its middle, or where another button lies over that,
+    /// a part of it left uncovered.
+    /// </summary>
+    static Vector2 VisiblePoint(GameObject button)
+    {
+        var box = (BoxCollider2D)button.collider2D;
+        Vector3 scale = button.transform.lossyScale;
+        Vector2 middle = (Vector2)button.transform.position + new Vector2(box.center.x * scale.x, box.center.y * scale.y);
+        for (int i = 0; i < 25; i++)
+        {
+            Vector2 world = middle + new Vector2((i % 5 - 2) * box.size.x * scale.x / 5f, (i / 5 - 2) * box.size.y * scale.y / 5f);
+            RaycastHit2D hit = Physics2D.Raycast(world, Vector2.zero, float.PositiveInfinity);
+            if (hit.collider != null && hit.collider.gameObject == button)
+            {
+                return Camera.main.WorldToScreenPoint(world);
+            }
+        }
+        return Engine.ScreenPointOf(button);
     }
 
     /// <summary>

@@ -30,25 +30,31 @@ static class Device
         }
     }
 
-    /// <summary>Runs a test's body, a static method of its class, in a new launch of the game.</summary>
-    public static void Run(Action body)
+    /// <summary>
+    /// Runs a test's bodies, static methods of its class, each in a new launch of the game on the
+    /// same phone: the second body is the game started again after the first, and so on.
+    /// </summary>
+    public static void Run(params Action[] launches)
     {
         NewDataFolder();
-        var launch = new Launch();
-        try
+        foreach (Action body in launches)
         {
-            Assembly tests = launch.LoadFromAssemblyPath(typeof(Device).Assembly.Location);
-            MethodInfo method = tests.GetType(body.Method.DeclaringType.FullName)
-                .GetMethod(body.Method.Name, BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
-            method.Invoke(null, null);
-        }
-        catch (TargetInvocationException e)
-        {
-            ExceptionDispatchInfo.Capture(e.InnerException).Throw();
-        }
-        finally
-        {
-            launch.Unload();
+            var launch = new Launch();
+            try
+            {
+                Assembly tests = launch.LoadFromAssemblyPath(typeof(Device).Assembly.Location);
+                MethodInfo method = tests.GetType(body.Method.DeclaringType.FullName)
+                    .GetMethod(body.Method.Name, BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
+                method.Invoke(null, null);
+            }
+            catch (TargetInvocationException e)
+            {
+                ExceptionDispatchInfo.Capture(e.InnerException).Throw();
+            }
+            finally
+            {
+                launch.Unload();
+            }
         }
     }
 

@@ -9,19 +9,19 @@ public class LivesTests
     [Fact]
     public void ALifeIsSpentOnStartAndComesBackAfterTheRateEvenAcrossARestart()
     {
-        Device.Run(SpendAndGetBack);
+        Device.Run(Spend, BackHalfAnHourLater);
     }
 
     [Fact]
     public void WithNoLivesPlayOpensTheNoticeAndTheReminderCanBeTurnedOff()
     {
-        Device.Run(NoLivesNotice);
+        Device.Run(NoLivesNotice, ReminderStaysOff);
     }
 
     [Fact]
     public void LivesComeBackInWholeIntervalsUpToFive()
     {
-        Device.Run(WholeIntervals);
+        Device.Run(TwoLivesSixtyFiveMinutesAgo, FourLivesAndOneMinutesAgo, FullAfterTenHours);
     }
 
     static void StartLevelAndLeave()
@@ -36,41 +36,44 @@ public class LivesTests
         Device.Wait(1f);
     }
 
-    /// <summary>Saves lives and the last time one came back, that many minutes ago, and restarts the game.</summary>
-    static void RestartWith(int lives, double minutesAgo)
+    /// <summary>Saves lives and the last time one came back, that many minutes ago, and quits.</summary>
+    static void QuitWith(int lives, double minutesAgo)
     {
         PlayerPrefs.SetInt("Lives", lives);
         PlayerPrefs.SetString("LastAddedTimeLives", DateTime.UtcNow.AddMinutes(-minutesAgo).Ticks.ToString());
         Engine.Shutdown();
+    }
+
+    static void ToMap()
+    {
         Device.Start();
         Assert.True(Program.Click("selectlevel_btn"));
         Device.Wait(1f);
     }
 
-    static void SpendAndGetBack()
+    static void Spend()
     {
-        Device.Start();
-        Assert.True(Program.Click("selectlevel_btn"));
-        Device.Wait(1f);
+        ToMap();
         Assert.Contains("Lives Count: MAX", Program.Show());
 
         StartLevelAndLeave();
         string shown = Program.Show();
         Assert.Contains("Lives Count: 4", shown);
         Assert.Matches("Time Left: (30:00|29:5[0-9])", shown);
+        QuitWith(PlayerPrefs.GetInt("Lives"), 30.1);
+    }
 
-        // Half an hour on, after a restart.
-        RestartWith(PlayerPrefs.GetInt("Lives"), 30.1);
-        shown = Program.Show();
+    static void BackHalfAnHourLater()
+    {
+        ToMap();
+        string shown = Program.Show();
         Assert.Contains("Lives Count: MAX", shown);
         Assert.DoesNotContain("Time Left", shown);
     }
 
     static void NoLivesNotice()
     {
-        Device.Start();
-        Assert.True(Program.Click("selectlevel_btn"));
-        Device.Wait(1f);
+        ToMap();
         for (int i = 0; i < 5; i++)
         {
             StartLevelAndLeave();
@@ -88,8 +91,12 @@ public class LivesTests
         Assert.True(Window.buyLivesWindow.WindowActive);
         Assert.True(Program.Click("notifications_btn"));
         Assert.Empty(LocalNotifications.Scheduled);
+        QuitWith(0, 1);
+    }
 
-        RestartWith(0, 1);
+    static void ReminderStaysOff()
+    {
+        ToMap();
         Assert.True(Program.Click("lives_btn"));
         Device.Wait(1f);
         Assert.False(Engine.Objects.Single(o => o.name == "notifications_btn").GetComponent<UpgradedButton>().Checked);
@@ -98,16 +105,25 @@ public class LivesTests
         Assert.Single(LocalNotifications.Scheduled);
     }
 
-    static void WholeIntervals()
+    static void TwoLivesSixtyFiveMinutesAgo()
     {
-        Device.Start();
+        Engine.Load(() => { });
+        QuitWith(2, 65);
+    }
+
+    static void FourLivesAndOneMinutesAgo()
+    {
         // Two half hours and five minutes: two lives, and 25 minutes to the next.
-        RestartWith(2, 65);
+        ToMap();
         string shown = Program.Show();
         Assert.Contains("Lives Count: 4", shown);
         Assert.Matches("Time Left: (25:00|24:5[0-9])", shown);
+        QuitWith(1, 600);
+    }
 
-        RestartWith(1, 600);
+    static void FullAfterTenHours()
+    {
+        ToMap();
         Assert.Contains("Lives Count: MAX", Program.Show());
     }
 }

@@ -9,7 +9,7 @@ public class PauseMenuTests
     [Fact]
     public void ThePauseMenuPausesKeepsMusicAndSoundAndPagesTheHelp()
     {
-        Device.Run(PauseMenu);
+        Device.Run(PauseMenu, MusicAndSoundKeptThenQuit);
     }
 
     /// <summary>The help pages on the screen, by number.</summary>
@@ -46,8 +46,11 @@ public class PauseMenuTests
         Assert.True(Program.Click("subback_btn"));
         Assert.Equal(1f, Time.timeScale);
         Assert.DoesNotContain("subback_btn", Program.Show());
-
         Engine.Shutdown();
+    }
+
+    static void MusicAndSoundKeptThenQuit()
+    {
         Device.Start();
         Assert.False(GUIScript.Instance.backgroundMusic.isPlaying);
         Assert.Equal(0f, AudioListener.volume);

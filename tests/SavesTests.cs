@@ -10,17 +10,14 @@ using Xunit;
 
 public class SavesTests
 {
-    /// <summary>Runs launches of the game, each on a phone of its own, with the player signed in to a server.</summary>
-    static void Online(string serverUrl, params Action[] launches)
+    /// <summary>Runs launches of the game with the player's account on a server.</summary>
+    static void Online(string serverUrl, Action launches)
     {
         Environment.SetEnvironmentVariable("GAME_SERVER_URL", serverUrl);
         Environment.SetEnvironmentVariable("GAME_SIGN_IN", "alice01:bob001");
         try
         {
-            foreach (Action launch in launches)
-            {
-                Device.Run(launch);
-            }
+            launches();
         }
         finally
         {
@@ -47,11 +44,15 @@ public class SavesTests
     {
         using (var server = new GameServer())
         {
-            Online(server.Url, WinThenLosePrefs, NewPhone);
+            Online(server.Url, () =>
+            {
+                Device.Run(WinAndQuit, LosePrefsAndStart);
+                Device.Run(NewPhone);
+            });
         }
     }
 
-    static void WinThenLosePrefs()
+    static void WinAndQuit()
     {
         SignIn();
         Click("1");
@@ -60,9 +61,12 @@ public class SavesTests
         // Back on the map the game signs in again and sends the win up.
         Click("nextLevel_btn");
         Click("selectlevel_btn");
-
         Engine.Shutdown();
-        File.Delete(Path.Combine(Application.persistentDataPath, "PlayerPrefs"));
+    }
+
+    static void LosePrefsAndStart()
+    {
+        File.Delete(Path.Combine(Environment.GetEnvironmentVariable("GAME_DATA_PATH"), "PlayerPrefs"));
         LevelFlowTests.ToMap();
         Click("1");
         Assert.Contains("highScoreLabel: Highscore: 1500", Program.Show());
@@ -110,7 +114,7 @@ public class SavesTests
                 {
                 }
             }) { IsBackground = true }.Start();
-            Online(url, ForgedAnswer);
+            Online(url, () => Device.Run(ForgedAnswer));
         }
     }
 

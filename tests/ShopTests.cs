@@ -9,7 +9,7 @@ public class ShopTests
     [Fact]
     public void ABoosterBoughtWithCoinsIsStockedAndTheCoinsStayTakenAfterARestart()
     {
-        Device.Run(BuyBooster);
+        Device.Run(BuyBooster, CoinsAndStockKept);
     }
 
     [Fact]
@@ -62,7 +62,11 @@ public class ShopTests
         Assert.True(Program.Click("btn_ok"));
         Device.Wait(1f);
         Assert.False(Window.buyBoostersWindow.WindowActive);
+        Engine.Shutdown();
+    }
 
+    static void CoinsAndStockKept()
+    {
         Device.Start();
         Assert.True(Program.Click("selectlevel_btn"));
         Device.Wait(1f);
