@@ -3,8 +3,16 @@
 /// </summary>
 public class BombCandyCannon : AbstractCandyCannon
 {
-    public BombCandyCannon(int value1, int value2, int value3)
+    public BombCandyCannon(int turnsBetweenShots, int chance, int bombTimer)
+        : base(turnsBetweenShots)
     {
-        // TODO(#6)
+        this.chance = chance;
+        this.bombTimer = bombTimer;
+        firesRegularCandies = true;
+    }
+
+    protected override PlaneScript.BrickSuperTypeEnum GetSpecialType(GameControllerScript gc)
+    {
+        return Hits(chance) ? PlaneScript.BrickSuperTypeEnum.Bomb : PlaneScript.BrickSuperTypeEnum.Regular;
     }
 }

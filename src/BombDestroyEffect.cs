@@ -3,14 +3,19 @@
 /// </summary>
 public class BombDestroyEffect : AbstractDestroyEffect
 {
+    private PlaneScript candy;
+
     public BombDestroyEffect(PlaneScript candy)
     {
-        // TODO(#6)
+        this.candy = candy;
     }
 
+    /// <summary>
+    /// It dies as a regular candy of its colour does; no new bomb comes in this turn.
+    /// </summary>
     public override float Play(GameControllerScript gc)
     {
-        // TODO(#6)
-        return 0f;
+        gc.anyBombCandyDestroyed = true;
+        return new RegularCandyDestroyEffect(candy).Play(gc);
     }
 }

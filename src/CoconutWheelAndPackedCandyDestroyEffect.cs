@@ -1,16 +1,22 @@
+using UnityEngine;
+
 /// <summary>
 /// A coconut wheel swapped with a wrapped candy.
 /// </summary>
-public class CoconutWheelAndPackedCandyDestroyEffect : AbstractDestroyEffect
+public class CoconutWheelAndPackedCandyDestroyEffect : CoconutWheelDestroyEffect
 {
-    public CoconutWheelAndPackedCandyDestroyEffect(GameControllerScript gc, PlaneScript wheel, PlaneScript packed, UnityEngine.Vector2 direction)
+    public CoconutWheelAndPackedCandyDestroyEffect(GameControllerScript gc, PlaneScript wheel, PlaneScript packed, Vector2 direction)
+        : base(gc, wheel, packed, direction)
     {
-        // TODO(#6)
     }
 
+    /// <summary>
+    /// The wrapped candy goes off on its own; the wheel turns the first three regular candies on
+    /// its way into wrapped ones.
+    /// </summary>
     public override float Play(GameControllerScript gc)
     {
-        // TODO(#6)
-        return 0f;
+        gc.packedSound.Play();
+        return Roll(gc, 3, PlaneScript.BrickSuperTypeEnum.Packed);
     }
 }

@@ -1,10 +1,26 @@
 /// <summary>
-/// A cannon of coil candies and timed bombs (level code can_cb).
+/// A cannon of coil candies and timed bombs (level code can_cb), each with its own chance, among
+/// regular candies.
 /// </summary>
 public class CoilAndBombCandyCannon : AbstractCandyCannon
 {
-    public CoilAndBombCandyCannon(int value1, int value2, int value3, int value4)
+    private int bombChance;
+
+    public CoilAndBombCandyCannon(int turnsBetweenShots, int coilChance, int bombChance, int bombTimer)
+        : base(turnsBetweenShots)
     {
-        // TODO(#6)
+        chance = coilChance;
+        this.bombChance = bombChance;
+        this.bombTimer = bombTimer;
+        firesRegularCandies = true;
+    }
+
+    protected override PlaneScript.BrickSuperTypeEnum GetSpecialType(GameControllerScript gc)
+    {
+        if (Hits(chance))
+        {
+            return PlaneScript.BrickSuperTypeEnum.CoilCandy;
+        }
+        return Hits(chance + bombChance) ? PlaneScript.BrickSuperTypeEnum.Bomb : PlaneScript.BrickSuperTypeEnum.Regular;
     }
 }

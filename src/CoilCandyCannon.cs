@@ -3,8 +3,15 @@
 /// </summary>
 public class CoilCandyCannon : AbstractCandyCannon
 {
-    public CoilCandyCannon(int value1, int value2)
+    public CoilCandyCannon(int turnsBetweenShots, int chance)
+        : base(turnsBetweenShots)
     {
-        // TODO(#6)
+        this.chance = chance;
+        firesRegularCandies = true;
+    }
+
+    protected override PlaneScript.BrickSuperTypeEnum GetSpecialType(GameControllerScript gc)
+    {
+        return Hits(chance) ? PlaneScript.BrickSuperTypeEnum.CoilCandy : PlaneScript.BrickSuperTypeEnum.Regular;
     }
 }

@@ -3,14 +3,26 @@
 /// </summary>
 public class CoilCandyDestroyEffect : AbstractDestroyEffect
 {
+    private PlaneScript candy;
+
     public CoilCandyDestroyEffect(PlaneScript candy)
     {
-        // TODO(#6)
+        this.candy = candy;
     }
 
+    /// <summary>
+    /// It dies and no new coil candy comes in this turn. It hits nothing beside it.
+    /// </summary>
     public override float Play(GameControllerScript gc)
     {
-        // TODO(#6)
-        return 0f;
+        if (candy.IsDying)
+        {
+            return 0f;
+        }
+
+        gc.anyCoilCandyDestroyed = true;
+        float time = Die(gc, candy);
+        gc.regularSound.Play();
+        return time;
     }
 }

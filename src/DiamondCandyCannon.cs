@@ -1,10 +1,19 @@
 /// <summary>
-/// A cannon of diamonds (level code can_d).
+/// A cannon of diamonds (level code can_d): a cherry when one is due and the level needs one,
+/// otherwise regular candies. A level with one drops no cherries from its spawn points.
 /// </summary>
 public class DiamondCandyCannon : AbstractCandyCannon
 {
-    public DiamondCandyCannon(int value1, int value2)
+    public DiamondCandyCannon(int turnsBetweenShots, int chance)
+        : base(turnsBetweenShots)
     {
-        // TODO(#6)
+        this.chance = chance;
+        firesRegularCandies = true;
+        GameControllerScript.anyDiamondCannonExists = true;
+    }
+
+    protected override PlaneScript.BrickSuperTypeEnum GetSpecialType(GameControllerScript gc)
+    {
+        return Hits(chance) && CherryIsNeeded(gc) ? PlaneScript.BrickSuperTypeEnum.Cherry : PlaneScript.BrickSuperTypeEnum.Regular;
     }
 }

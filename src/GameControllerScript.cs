@@ -1592,8 +1592,8 @@ public class GameControllerScript : MonoBehaviour
                         DestroyController.AddRegularCandyDestroyEffect(new RegularCandyDestroyEffect(secondBrick));
                         DestroyController.AddSuperCandyDestroyEffect(new CoconutWheelAndSuperCandyDestroyEffect(this, firstBrick,
                         secondBrick, DestroyController.GetCoconutDirection(firstBrick, secondBrick)));
-                        DestroyController.AddSuperCandyDestroyEffect(new CoconutWheelAndSuperCandyDestroyEffect(this, firstBrick,
-                        secondBrick, DestroyController.GetCoconutDirection(firstBrick, secondBrick)));
+                        DestroyController.AddSuperCandyDestroyEffect(new CoconutWheelAndSuperCandyDestroyEffect(this, secondBrick,
+                        firstBrick, DestroyController.GetCoconutDirection(secondBrick, firstBrick)));
                         break;
                     case PlaneScript.BrickSuperTypeEnum.Striped:
                         DestroyController.AddSuperCandyDestroyEffect(new StripedCandyDestroyEffect(secondBrick));
@@ -1702,6 +1702,11 @@ public class GameControllerScript : MonoBehaviour
                     break;
                 case PlaneScript.BrickSuperTypeEnum.CoilCandy:
                     DestroyController.AddRegularCandyDestroyEffect(new CoilCandyDestroyEffect(gameBrick));
+                    break;
+                // Only a cherry on a diamond trap is queued: it is brought down.
+                case PlaneScript.BrickSuperTypeEnum.Cherry:
+                    DestroyController.AddRegularCandyDestroyEffect(new RegularCandyDestroyEffect(gameBrick));
+                    cherrysHave++;
                     break;
                 default:
                     break;
@@ -2015,7 +2020,7 @@ public class GameControllerScript : MonoBehaviour
                 return false;
             }
             //one of upper bricks can be moved here. 
-            if (CanFallFromTeleport(upperY, x) || gameField.IsSpawnPoint(upperY, x) || gameField.IsCandyCannonAndReadyToProduceCandy(in_y, x, this))
+            if (CanFallFromTeleport(upperY, x) || gameField.IsSpawnPoint(upperY, x) || gameField.IsCandyCannonAndReadyToProduceCandy(upperY, x, this))
             {
                 return true;
             }
@@ -2744,6 +2749,7 @@ public class GameControllerScript : MonoBehaviour
         ToffeeTornados.Clear();
         ToffeTornadoCracks.Clear();
         ToffeTornadoCracks2.Clear();
+        ToffeTornadoCracksToDelete.Clear();
 
         // The field matrix is flipped so its row 0 is the bottom row, like GameBricks. Lantato
         // matrix is flipped later in PopulateGameTable.

@@ -3,8 +3,14 @@
 /// </summary>
 public class OnlyCoilCandyCannon : AbstractCandyCannon
 {
-    public OnlyCoilCandyCannon(int value1, int value2)
+    public OnlyCoilCandyCannon(int turnsBetweenShots, int chance)
+        : base(turnsBetweenShots)
     {
-        // TODO(#6)
+        this.chance = chance;
+    }
+
+    protected override PlaneScript.BrickSuperTypeEnum GetSpecialType(GameControllerScript gc)
+    {
+        return Hits(chance) ? PlaneScript.BrickSuperTypeEnum.CoilCandy : PlaneScript.BrickSuperTypeEnum.Regular;
     }
 }

@@ -3,8 +3,16 @@
 /// </summary>
 public class OnlyFewBombAndCandyCannon : AbstractCandyCannon
 {
-    public OnlyFewBombAndCandyCannon(int value1, int value2, int value3)
+    public OnlyFewBombAndCandyCannon(int turnsBetweenShots, int fewCount, int bombTimer)
+        : base(turnsBetweenShots)
     {
-        // TODO(#6)
+        this.fewCount = fewCount;
+        this.bombTimer = bombTimer;
+        firesRegularCandies = true;
+    }
+
+    protected override PlaneScript.BrickSuperTypeEnum GetSpecialType(GameControllerScript gc)
+    {
+        return IsDue() && FewBombs(gc) ? PlaneScript.BrickSuperTypeEnum.Bomb : PlaneScript.BrickSuperTypeEnum.Regular;
     }
 }

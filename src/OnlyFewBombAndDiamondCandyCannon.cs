@@ -1,10 +1,25 @@
 /// <summary>
-/// A cannon of a few timed bombs and diamonds (level code can_ofbd).
+/// A cannon of a few timed bombs and diamonds (level code can_ofbd): a cherry when the chance hits
+/// and one is needed, else a bomb while fewer than its count are on the board; nothing else. A
+/// level with one drops no cherries from its spawn points.
 /// </summary>
 public class OnlyFewBombAndDiamondCandyCannon : AbstractCandyCannon
 {
-    public OnlyFewBombAndDiamondCandyCannon(int value1, int value2, int value3, int value4)
+    public OnlyFewBombAndDiamondCandyCannon(int turnsBetweenShots, int chance, int fewCount, int bombTimer)
+        : base(turnsBetweenShots)
     {
-        // TODO(#6)
+        this.chance = chance;
+        this.fewCount = fewCount;
+        this.bombTimer = bombTimer;
+        GameControllerScript.anyDiamondCannonExists = true;
+    }
+
+    protected override PlaneScript.BrickSuperTypeEnum GetSpecialType(GameControllerScript gc)
+    {
+        if (Hits(chance) && CherryIsNeeded(gc))
+        {
+            return PlaneScript.BrickSuperTypeEnum.Cherry;
+        }
+        return IsDue() && FewBombs(gc) ? PlaneScript.BrickSuperTypeEnum.Bomb : PlaneScript.BrickSuperTypeEnum.Regular;
     }
 }

@@ -3,8 +3,15 @@
 /// </summary>
 public class OnlyFewCoilAndCandyCannon : AbstractCandyCannon
 {
-    public OnlyFewCoilAndCandyCannon(int value1, int value2)
+    public OnlyFewCoilAndCandyCannon(int turnsBetweenShots, int fewCount)
+        : base(turnsBetweenShots)
     {
-        // TODO(#6)
+        this.fewCount = fewCount;
+        firesRegularCandies = true;
+    }
+
+    protected override PlaneScript.BrickSuperTypeEnum GetSpecialType(GameControllerScript gc)
+    {
+        return IsDue() && FewCoilCandies(gc) ? PlaneScript.BrickSuperTypeEnum.CoilCandy : PlaneScript.BrickSuperTypeEnum.Regular;
     }
 }

@@ -12,8 +12,8 @@ public class RegularCandyDestroyEffect : AbstractDestroyEffect
 
     /// <summary>
     /// The candy leaves its cell and dies away, scores, counts for the candy order and hits the
-    /// cell under it (jelly), a cake bomb beside it and the chocolate and coil candies next to it.
-    /// A candy that is already dying is left to it.
+    /// cell under it (jelly), a cake bomb beside it and the chocolate, coil candies and zefir next
+    /// to it. A candy that is already dying is left to it.
     /// </summary>
     public override float Play(GameControllerScript gc)
     {
@@ -25,24 +25,10 @@ public class RegularCandyDestroyEffect : AbstractDestroyEffect
         int y = candy.positionY;
         int x = candy.positionX;
 
-        DestroyController.AdjustCountOfSpecialElementsOnTheField(candy, gc);
-        ScoreManager.GetScoreManager().BonusOnDestroy(candy);
-        GameControllerScript.UpdateCandyOrderFromDestroyedCandy(candy);
-        gc.gameField.RegularCandyHit(y, x, gc);
-        gc.HitCandyBomb(y, x);
-        HitNeighbour(gc, y + 1, x);
-        HitNeighbour(gc, y - 1, x);
-        HitNeighbour(gc, y, x + 1);
-        HitNeighbour(gc, y, x - 1);
-        gc.DestroyUnityObject(candy, candy.dieTime);
+        float time = Die(gc, candy);
+        HitNeighbours(gc, y, x);
         gc.regularSound.Play();
 
-        return candy.dieTime;
-    }
-
-    private static void HitNeighbour(GameControllerScript gc, int y, int x)
-    {
-        gc.AddChocolateWhichCanBeAffectedByHitToDestroyQueue(y, x);
-        gc.AddCoilCandiesWhichCanBeAffectedByHitToDestroyQueue(y, x);
+        return time;
     }
 }

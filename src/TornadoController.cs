@@ -5,5 +5,37 @@ using UnityEngine;
 /// </summary>
 public class TornadoController : MonoBehaviour
 {
-    // TODO(#6)
+    /// <summary>
+    /// World units a second: a cell (10 units) takes a quarter of a second.
+    /// </summary>
+    public float speed = 40f;
+
+    private ToffeeTornado tornado;
+    private Vector3 target;
+
+    /// <summary>
+    /// Moves the look to the tornado's new cell; the tornado stops moving when it gets there.
+    /// </summary>
+    public void MoveTo(ToffeeTornado tornado, Vector3 target)
+    {
+        this.tornado = tornado;
+        this.target = new Vector3(target.x, target.y, transform.position.z);
+    }
+
+    void Update()
+    {
+        if (tornado == null || !tornado.IsMoving)
+        {
+            return;
+        }
+
+        float step = speed * Time.deltaTime;
+        if (Vector3.Distance(transform.position, target) > step)
+        {
+            transform.position = Vector3.Lerp(transform.position, target, step / Vector3.Distance(transform.position, target));
+            return;
+        }
+        transform.position = target;
+        tornado.IsMoving = false;
+    }
 }

@@ -10,6 +10,13 @@ namespace UnityEngine
     public class Renderer : Component
     {
         public bool enabled = true;
+        public Material material;
+    }
+
+    /// <summary>A trail left behind a moving object for `time` seconds.</summary>
+    public sealed class TrailRenderer : Renderer
+    {
+        public float time = 5f;
     }
 
     public sealed class SpriteRenderer : Renderer
