@@ -97,7 +97,8 @@ public abstract class AbstractDestroyEffect
     /// A cell an effect reaches. Zefir on it loses a layer and a toffee tornado on it is blown
     /// away; otherwise its candy is queued for its own effect (with the special that reached it as
     /// the initiator), and a cell with no candy takes the hit itself (jelly, a cake bomb beside it).
-    /// Candies already going off with this effect, and cherries, are left alone.
+    /// A candy whose ability has been used already (one of a swapped pair) just dies, and
+    /// cherries are left alone.
     /// </summary>
     protected static void HitCell(GameControllerScript gc, int y, int x, PlaneScript initiator)
     {
@@ -123,9 +124,13 @@ public abstract class AbstractDestroyEffect
                 HitZefir(gc, y, x);
             }
         }
+        else if (candy != null && candy.destroySuperAbilityApplied)
+        {
+            Die(gc, candy);
+        }
         else if (candy != null)
         {
-            if (!candy.destroySuperAbilityApplied && candy.BrickSuperType != PlaneScript.BrickSuperTypeEnum.Cherry)
+            if (candy.BrickSuperType != PlaneScript.BrickSuperTypeEnum.Cherry)
             {
                 gc.addCandyToDestroyQueue(candy, initiator);
             }
