@@ -2,6 +2,7 @@ using System.Linq;
 using UnityEngine;
 using UnityEngine.StandIn;
 using Xunit;
+using static Board;
 
 /// <summary>
 /// The board on level 7 (9x9, jelly in a ring, a few holes at the bottom). Each test paints the
@@ -10,52 +11,6 @@ using Xunit;
 /// </summary>
 public class BoardTests
 {
-    static PlaneScript At(int x, int y)
-    {
-        return GameControllerScript.GameBricks[y, x];
-    }
-
-    static void Play(int level)
-    {
-        Device.Start();
-        LevelsController.Instance.GetLevel(level - 1).Open();
-        Events.instance.Raise(new ButtonPress { buttonName = "level_btn", levelNum = level });
-        Device.Wait(1f);
-        Assert.True(Program.Click("play_btn"));
-        Device.Wait(1f);
-        Assert.True(Program.Click("closeInGameIntro_btn"));
-        Device.Wait(1f);
-    }
-
-    static void PaintWithNoMove()
-    {
-        for (int y = 0; y < GameControllerScript.verticalSize; y++)
-        {
-            for (int x = 0; x < GameControllerScript.horisontalSize; x++)
-            {
-                if (At(x, y) != null)
-                {
-                    At(x, y).BrickType = PlaneScript.getBrickTypeByInt(1 + (x + y) % 3);
-                }
-            }
-        }
-    }
-
-    static bool BoardIsFull()
-    {
-        for (int y = 0; y < GameControllerScript.verticalSize; y++)
-        {
-            for (int x = 0; x < GameControllerScript.horisontalSize; x++)
-            {
-                if (At(x, y) == null && GameControllerScript.instance.gameField.CandyIsAllowedAtThisPosition(y, x))
-                {
-                    return false;
-                }
-            }
-        }
-        return true;
-    }
-
     [Fact]
     public void AMatchingSwapClearsTheLineTheFallCascadesTheBoardRefillsAndAMoveCounts()
     {
@@ -80,7 +35,7 @@ public class BoardTests
         PlaneScript[] onBoard = GameControllerScript.GameBricks.Cast<PlaneScript>().ToArray();
         Assert.All(cleared, candy => Assert.DoesNotContain(candy, onBoard));
         Assert.Same(above, At(3, 3));
-        Assert.True(BoardIsFull());
+        Assert.True(IsFull());
         Assert.Equal(GameFieldElement.AbstractLayer.LayerType.Active, GameControllerScript.instance.gameField.GameFieldElements[3, 2].Layer.ElementType);
         Assert.Contains("Score: " + GameControllerScript.score, Program.Show());
         Assert.True(GameControllerScript.score > 0);
@@ -187,7 +142,7 @@ public class BoardTests
         Device.Wait(1f);
         PlaneScript[] onBoard = GameControllerScript.GameBricks.Cast<PlaneScript>().Where(c => c != null).ToArray();
         Assert.Equal(onBoard.Length, onBoard.Distinct().Count());
-        Assert.True(BoardIsFull());
+        Assert.True(IsFull());
         Assert.All(onBoard, candy => Assert.True(candy.myRenderer.enabled));
     }
 }
