@@ -10,7 +10,7 @@ using Xunit;
 /// </summary>
 public class BoardTests
 {
-    static PlaneScript At(int x, int y)
+    internal static PlaneScript At(int x, int y)
     {
         return GameControllerScript.GameBricks[y, x];
     }
@@ -27,7 +27,7 @@ public class BoardTests
         Device.Wait(1f);
     }
 
-    static void PaintWithNoMove()
+    internal static void PaintWithNoMove()
     {
         for (int y = 0; y < GameControllerScript.verticalSize; y++)
         {

@@ -4,16 +4,22 @@ using Xunit;
 
 public class BoosterTests
 {
-    [Fact(Skip = "needs the board (#5): the start boosters turn candies of the filled board")]
+    [Fact]
     public void StartBoostersChosenOnPrePlayAreUsedWhenTheLevelStarts()
     {
         Device.Run(StartWithBoosters);
     }
 
-    [Fact(Skip = "needs the board (#5): boosters apply when the board waits for the player")]
+    [Fact]
     public void FiveMoreMovesInPlay()
     {
         Device.Run(AddMoves);
+    }
+
+    [Fact]
+    public void AFreeMoveSwapsTwoCandiesWithoutAMatchAndCostsNoMove()
+    {
+        Device.Run(FreeMove);
     }
 
     [Fact]
@@ -25,6 +31,14 @@ public class BoosterTests
     static AbstractBooster Booster(string name)
     {
         return BoosterManager.Boosters.Find(booster => booster.Name == name);
+    }
+
+    /// <summary>Clicks a booster's button in play; they share a name, so the n-th on the screen, as Program.Click counts them.</summary>
+    static bool ApplyInPlay(string name)
+    {
+        var buttons = Window.inGameWindow.boosterButtons.Where(b => b.gameObject.activeInHierarchy)
+            .OrderByDescending(b => Engine.ScreenPointOf(b.gameObject).y).ThenBy(b => Engine.ScreenPointOf(b.gameObject).x).ToList();
+        return Program.Click("applyBooster_btn", buttons.FindIndex(b => b.buttonFunction == name) + 1);
     }
 
     static void StartWithBoosters()
@@ -52,14 +66,35 @@ public class BoosterTests
         Device.Wait(3f);
         int limit = GameControllerScript.instance.combinationsLimit;
 
-        // The booster buttons share a name: the n-th on the screen, as Program.Click counts them.
-        var buttons = Window.inGameWindow.boosterButtons.Where(b => b.gameObject.activeInHierarchy)
-            .OrderByDescending(b => Engine.ScreenPointOf(b.gameObject).y).ThenBy(b => Engine.ScreenPointOf(b.gameObject).x).ToList();
-        Assert.True(Program.Click("applyBooster_btn", buttons.FindIndex(b => b.buttonFunction == Add5MovesBooster.ClassName) + 1));
-        Device.Wait(0.5f);
+        Assert.True(ApplyInPlay(Add5MovesBooster.ClassName));
+        // It applies once the board rests (the first cascades can take a few seconds).
+        Device.Wait(5f);
 
         Assert.Equal(limit + 5, GameControllerScript.instance.combinationsLimit);
+        Assert.Contains("movesCounter: " + (limit + 5), Program.Show());
         Assert.Equal(2, Booster(Add5MovesBooster.ClassName).Count);
+    }
+
+    static void FreeMove()
+    {
+        ShopTests.PrePlay(0, 30, true);
+        Assert.True(Program.Click("play_btn"));
+        Device.Wait(3f);
+        // Level 30's candies fill rows 4 to 8: no move on them but one at the top right.
+        BoardTests.PaintWithNoMove();
+        BoardTests.At(8, 8).BrickType = BoardTests.At(6, 8).BrickType;
+        PlaneScript left = BoardTests.At(0, 4);
+        PlaneScript right = BoardTests.At(1, 4);
+
+        Assert.True(ApplyInPlay(FreeMoveCandyBooster.ClassName));
+        Device.Wait(0.5f);
+        Assert.True(Program.Swipe(0, 4, "right"));
+        Device.Wait(1f);
+
+        Assert.Same(right, BoardTests.At(0, 4));
+        Assert.Same(left, BoardTests.At(1, 4));
+        Assert.Equal(0, GameControllerScript.moves);
+        Assert.Equal(2, Booster(FreeMoveCandyBooster.ClassName).Count);
     }
 
     static void SpinTheWheel()
