@@ -99,10 +99,11 @@ public static class Program
         return point.x >= 0 && point.x <= Screen.width && point.y >= 0 && point.y <= Screen.height;
     }
 
-    /// <summary>The buttons a player can see: active, with a collider, on the screen; top to bottom, left to right.</summary>
+    /// <summary>The buttons a player can see: active, with a collider, not faded out, on the screen; top to bottom, left to right.</summary>
     static GameObject[] Buttons()
     {
         return Engine.Objects.Where(o => o.activeInHierarchy && o.collider2D != null && o.collider2D.enabled
+            && (o.GetComponent<SpriteRenderer>() == null || o.GetComponent<SpriteRenderer>().color.a > 0f)
             && (o.GetComponent<Button>() != null || o.GetComponent<UpgradedButton>() != null || o.GetComponent<SelectableButton>() != null)
             && OnScreen(Engine.ScreenPointOf(o)))
             .OrderByDescending(o => Engine.ScreenPointOf(o).y).ThenBy(o => Engine.ScreenPointOf(o).x).ToArray();
@@ -165,6 +166,14 @@ public static class Program
         return stars ? button.name + " [" + Caption(button) + ", " + script.starsIcon.sprite.name + "]" : button.name;
     }
 
+    /// <summary>A cell of the board under a shade that catches the pointer (a tutorial step's blockers).</summary>
+    static bool Shaded(int x, int y)
+    {
+        Vector2 cell = GameControllerScript.fieldStart + new Vector2(x * GameControllerScript.brickSize.x, y * GameControllerScript.brickSize.y);
+        return Engine.Objects.Any(o => o.activeInHierarchy && o.GetComponent<Collider2D>() != null && o.GetComponent<Collider2D>().enabled && o.tag != "Swipe Collider"
+            && o.GetComponent<SpriteRenderer>() != null && o.GetComponent<SpriteRenderer>().color.a > 0f && o.GetComponent<Collider2D>().OverlapPoint(cell));
+    }
+
     /// <summary>
     /// What a player sees: the active window, the texts and buttons on the screen, and in play the
     /// board, top row first, each cell as its candy (type, then kind when special) and its layer.
@@ -175,7 +184,7 @@ public static class Program
         text.AppendLine("window: " + (Window.activeWindow != null ? Window.activeWindow.name : "none"));
         foreach (TextMesh label in Engine.Objects.Where(o => o.activeInHierarchy).Select(o => o.GetComponent<TextMesh>()))
         {
-            if (label != null && label.text != "" && OnScreen(Camera.main.WorldToScreenPoint(label.transform.position)))
+            if (label != null && label.text != "" && label.color.a > 0f && OnScreen(Camera.main.WorldToScreenPoint(label.transform.position)))
             {
                 text.AppendLine("text " + label.transform.parent.name + "/" + label.name + ": " + label.text.Replace("\n", " "));
             }
@@ -190,8 +199,8 @@ public static class Program
                 {
                     PlaneScript candy = GameControllerScript.GameBricks[y, x];
                     GameFieldElement cell = GameControllerScript.instance.gameField.GameFieldElements[y, x];
-                    text.Append(candy == null ? "--" : candy.BrickType.ToString().Substring(0, 2));
-                    text.Append(candy == null || candy.BrickSuperType == PlaneScript.BrickSuperTypeEnum.Regular ? " " : candy.BrickSuperType.ToString().Substring(0, 1));
+                    text.Append(Shaded(x, y) ? "## " : (candy == null ? "--" : candy.BrickType.ToString().Substring(0, 2))
+                        + (candy == null || candy.BrickSuperType == PlaneScript.BrickSuperTypeEnum.Regular ? " " : candy.BrickSuperType.ToString().Substring(0, 1)));
                     text.Append(cell == null || cell.Layer == null || cell.Layer.ElementType == GameFieldElement.AbstractLayer.LayerType.Active ? "  " : cell.Layer.ElementType.ToString().Substring(0, 2));
                     text.Append(' ');
                 }

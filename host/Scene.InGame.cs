@@ -112,10 +112,12 @@ public static partial class Scene
     /// </summary>
     static void Tutorial(Transform ui)
     {
-        var tutorial = Add<TutorialController>(Child(ui, "Tutorial", OnScreen.x, OnScreen.y, OnScreen.z));
+        // Its blockers lie, as the map does, between the backdrop's buttons (z 9) and the board's
+        // swipe collider (z 10); its own buttons come before them.
+        var tutorial = Add<TutorialController>(Child(ui, "Tutorial", OnScreen.x, OnScreen.y, 9.5f));
         var holder = Child(tutorial, "_holder").transform;
         Set(tutorial, "_holder", holder.gameObject);
-        Set(tutorial, "_blockers", Enumerable.Range(0, 10).Select(i => Picture(holder, "_blockers" + i).transform).ToArray());
+        Set(tutorial, "_blockers", Enumerable.Range(0, 10).Select(i => Blocker(holder, i)).ToArray());
         Set(tutorial, "_girlImage", Picture(holder, "_girlImage").transform);
         var tip = Picture(holder, "_tipMain").transform;
         Set(tutorial, "_tipMain", tip);
@@ -126,5 +128,22 @@ public static partial class Scene
         Set(tutorial, "_arrowAnimator", Add<Animator>(Picture(holder, "_arrowAnimator").gameObject));
         Set(tutorial, "_tapButton", NewButton(holder, "tuttorial_tap_btn", "Tap").gameObject);
         Set(tutorial, "_skipBtn", NewButton(holder, "tutorial_skip_btn", "Skip").gameObject);
+    }
+
+    /// <summary>
+    /// A blocker shades the board around the cells a tutorial step shows and catches the presses
+    /// there (the controller ignores a drag that ends over anything but the board): 0 covers
+    /// above its place and 5 below it; 1 to 4 each cover a row to the right of theirs, 6 to 9 to
+    /// the left, a bar one row high (the controller stretches 9 to two rows on one step).
+    /// </summary>
+    static Transform Blocker(Transform holder, int i)
+    {
+        Transform blocker = Picture(holder, "_blockers" + i).transform;
+        bool cover = i % 5 == 0;
+        blocker.localScale = new Vector3(120f, cover ? 100f : 10f, 1f);
+        var box = Add<BoxCollider2D>(blocker.gameObject);
+        box.size = new Vector2(1f, 1f);
+        box.center = cover ? new Vector2(0f, i == 0 ? 0.5f : -0.5f) : new Vector2(i < 5 ? 0.5f : -0.5f, 0f);
+        return blocker;
     }
 }

@@ -561,6 +561,8 @@ public class TutorialController : MonoBehaviour
 		_tutorialLevel = level;
 		_tutorialStep = 0;
 		_tutorialBrickNum = 0;
+		// A step left showing when the level was left is shown again from the start.
+		_isStepSet = false;
 
 		string text = string.Empty;
 		// Builds a funnel path such as level 2 giving "TutorialStepFunnel:0:1:2".

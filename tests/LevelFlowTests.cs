@@ -238,27 +238,61 @@ public class LevelFlowTests
     }
 
     [Fact]
-    public void LevelOnesTutorialShowsUntilItsPassedFlagIsKept()
+    public void LevelOnesTutorialRunsItsStepsToTheEndAndLevelTwosSkipsAndTheirPassedFlagsAreKept()
     {
         Device.Run(Tutorial);
-        Device.Run(TutorialPassed);
+        Device.Run(TutorialSkipped);
     }
 
     static void Tutorial()
     {
         PlayLevel1();
-        Assert.True(TutorialController.Instance.IsTutorialActive);
-        Assert.Contains("tutorial_skip_btn", Program.Show());
-    }
+        Assert.Contains("swipe highlighted candy to the left!", Program.Show());
+        // A matching swap on a shaded candy is not taken.
+        Assert.True(Program.Swipe(4, 5, "down"));
+        Device.Wait(1f);
+        Assert.Equal(0, GameControllerScript.moves);
 
-    static void TutorialPassed()
-    {
-        Won(0);
-        PlayerPrefs.SetInt("tutorial_passed_1", 1);
-        PlayerPrefs.Save();
-        PlayLevel1();
+        Assert.True(Program.Swipe(3, 2, "left"));
+        Device.Wait(3f);
+        Assert.True(Program.Swipe(6, 5, "down"));
+        Device.Wait(3f);
+        Assert.True(Program.Swipe(0, 1, "right"));
+        Device.Wait(3f);
+        Assert.Contains("You need 2 more matches", Program.Show());
+        Assert.True(Program.Click("tuttorial_tap_btn"));
+        Device.Wait(1f);
+
+        Assert.Equal(3, GameControllerScript.moves);
+        Assert.DoesNotContain("##", Program.Show());
+        Assert.Equal(1, PlayerPrefs.GetInt("tutorial_passed_1"));
+        // Played again from the map, level 1 has it no more.
+        Assert.True(Program.Click("menu_btn"));
+        Assert.True(Program.Click("selectlevel_btn"));
+        Device.Wait(1f);
+        Assert.True(Program.Click("1"));
+        Device.Wait(1f);
+        Assert.True(Program.Click("play_btn"));
+        Device.Wait(1f);
         Assert.False(TutorialController.Instance.IsTutorialActive);
         Assert.DoesNotContain("tutorial_skip_btn", Program.Show());
+    }
+
+    static void TutorialSkipped()
+    {
+        Won(1);
+        ToMap();
+        Assert.True(Program.Click("2"));
+        Device.Wait(1f);
+        Assert.True(Program.Click("play_btn"));
+        Device.Wait(1f);
+        Assert.Contains("Give a shot matching", Program.Show());
+
+        Assert.True(Program.Click("tutorial_skip_btn"));
+        Device.Wait(0.5f);
+        Assert.DoesNotContain("Give a shot matching", Program.Show());
+        Assert.DoesNotContain("##", Program.Show());
+        Assert.Equal(1, PlayerPrefs.GetInt("tutorial_passed_2"));
     }
 
     [Fact]

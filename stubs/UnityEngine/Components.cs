@@ -49,6 +49,11 @@ namespace UnityEngine
             Vector2 min = Min, max = Max;
             return point.x >= min.x && point.x <= max.x && point.y >= min.y && point.y <= max.y;
         }
+
+        public bool OverlapPoint(Vector2 point)
+        {
+            return Contains(point);
+        }
     }
 
     public sealed class BoxCollider2D : Collider2D
