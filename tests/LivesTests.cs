@@ -7,7 +7,7 @@ using Xunit;
 public class LivesTests
 {
     [Fact]
-    public void ALifeIsSpentOnStartAndComesBackAfterTheRateEvenAcrossARestart()
+    public void ALifeIsSpentOnStartAndComesBackOnAWinAndAfterTheRateEvenAcrossARestart()
     {
         Device.Run(SpendAndGetBack);
     }
@@ -58,6 +58,11 @@ public class LivesTests
         string shown = Program.Show();
         Assert.Contains("Lives Count: 4", shown);
         Assert.Matches("Time Left: (30:00|29:5[0-9])", shown);
+        // A win gives back the life its start spent.
+        VictoryTests.WinLevel1();
+        Assert.True(Program.Click("selectlevel_btn"));
+        Device.Wait(1f);
+        Assert.Contains("Lives Count: 4", Program.Show());
 
         // Half an hour on, after a restart.
         RestartWith(PlayerPrefs.GetInt("Lives"), 30.1);

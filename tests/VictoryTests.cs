@@ -11,6 +11,34 @@ public class VictoryTests
         Device.Run(WinThenLose);
     }
 
+    /// <summary>
+    /// A move: the board painted with no match but the three in a row that swiping (x, y) up
+    /// makes above it.
+    /// </summary>
+    internal static void Match(int x, int y)
+    {
+        BoardTests.PaintWithNoMove();
+        BoardTests.At(x - 2, y + 1).BrickType = BoardTests.At(x, y).BrickType;
+        Assert.True(Program.Swipe(x, y, "up"));
+        Device.Wait(2f);
+    }
+
+    /// <summary>From the map, level 1's first game won in play: its tutorial skipped, its five moves matched.</summary>
+    internal static void WinLevel1()
+    {
+        Assert.True(Program.Click("1"));
+        Device.Wait(1f);
+        Assert.True(Program.Click("play_btn"));
+        Device.Wait(1f);
+        Assert.True(Program.Click("tutorial_skip_btn"));
+        Device.Wait(0.5f);
+        for (int i = 0; i < 5; i++)
+        {
+            Match(2, 4);
+        }
+        Assert.Equal("Win Window", Window.activeWindow.name);
+    }
+
     // The board is not played here: the score and moves a game came to are set, and the game
     // controller, waiting for a swap, checks them.
     static void EndTheGame(int score, int moves)
