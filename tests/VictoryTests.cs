@@ -39,46 +39,39 @@ public class VictoryTests
         Assert.Equal("Win Window", Window.activeWindow.name);
     }
 
-    // The board is not played here: the score and moves a game came to are set, and the game
-    // controller, waiting for a swap, checks them.
-    static void EndTheGame(int score, int moves)
-    {
-        GameControllerScript.score = score;
-        GameControllerScript.moves = moves;
-        GameControllerScript.gameSubState = GameControllerScript.GameSubStateEnum.NoBricksSelected;
-        Device.Wait(2f);
-    }
-
     static void WinThenLose()
     {
         Device.Start();
-        Program.Click("selectlevel_btn");
-        LevelsController.Instance.GetLevel(13).Open();
-        Events.instance.Raise(new ButtonPress { buttonName = "level_btn", levelNum = 14 });
+        Assert.True(Program.Click("selectlevel_btn"));
         Device.Wait(1f);
-        Assert.Equal("Moves: 32\nScore 10000 points", Window.prePlayWindow.tooltipLabel.text);
+        WinLevel1();
+        Assert.True(PlayerPrefs.GetInt("level_1") >= 1200);
+        Assert.Equal(3, PlayerPrefs.GetInt("stars_1"));
+        Assert.True(LevelsController.Instance.GetLevel(1).IsOpen);
+        Assert.Equal(2, PlayerPrefs.GetInt("current_level"));
+
+        // Level 6: 14 moves for 8000 points and its jelly; matches below the jelly leave it all.
+        Assert.True(Program.Click("selectlevel_btn"));
+        Device.Wait(1f);
+        LevelsController.Instance.GetLevel(5).Open();
+        Events.instance.Raise(new ButtonPress { buttonName = "level_btn", levelNum = 6 });
+        Device.Wait(1f);
+        Assert.Equal("Moves: 14\nScore 8000 points\nClear all the jelly", Window.prePlayWindow.tooltipLabel.text);
         Assert.True(Program.Click("play_btn"));
         Device.Wait(1f);
-        EndTheGame(16000, 32);
-
-        Assert.Equal("Win Window", Window.activeWindow.name);
-        Assert.Equal(16000, PlayerPrefs.GetInt("level_14"));
-        Assert.Equal(2, PlayerPrefs.GetInt("stars_14"));
-        Assert.True(LevelsController.Instance.GetLevel(14).IsOpen);
-        Assert.Equal(15, PlayerPrefs.GetInt("current_level"));
-
-        Assert.True(Program.Click("restart_btn"));
-        Device.Wait(1f);
-        Assert.True(Program.Click("play_btn"));
-        Device.Wait(1f);
-        EndTheGame(5000, 32);
-        Assert.Equal("Out of moves\nScore: 5000 of 10000", Window.inGameWindow.endOfGameBuyMenuText.text);
+        Assert.True(Program.Click("tutorial_skip_btn"));
+        Device.Wait(0.5f);
+        for (int i = 0; i < 14; i++)
+        {
+            Match(3, 0);
+        }
+        Assert.Matches("^Out of moves\nScore: [0-9]+ of 8000\nJelly left: 9$", Window.inGameWindow.endOfGameBuyMenuText.text);
         Assert.True(Program.Click("endOfGameBuyMenuCancel_btn"));
         Device.Wait(2f);
 
         Assert.Equal("Loose Window", Window.activeWindow.name);
-        Assert.Equal("Score: 5000 of 10000", Window.looseWindow.lostState1.text);
-        Assert.Equal(16000, PlayerPrefs.GetInt("level_14"));
+        Assert.Equal("Jelly left: 9", Window.looseWindow.lostState2.text);
+        Assert.Equal(0, PlayerPrefs.GetInt("level_6"));
     }
 
     static GameControllerScript gc;
