@@ -7,7 +7,7 @@ using Xunit;
 public class LivesTests
 {
     [Fact]
-    public void ALifeIsSpentOnStartAndComesBackAfterTheRateEvenAcrossARestart()
+    public void ALifeIsSpentOnStartAndComesBackOnAWinAndAfterTheRateEvenAcrossARestart()
     {
         Device.Run(Spend, BackHalfAnHourLater);
     }
@@ -26,7 +26,7 @@ public class LivesTests
 
     static void StartLevelAndLeave()
     {
-        // The level map's level buttons are not made yet (#8): the press they send.
+        // The press a level button on the map sends.
         Events.instance.Raise(new ButtonPress { buttonName = "level_btn", levelNum = 1 });
         Device.Wait(1f);
         Assert.True(Program.Click("play_btn"));
@@ -60,6 +60,11 @@ public class LivesTests
         string shown = Program.Show();
         Assert.Contains("Lives Count: 4", shown);
         Assert.Matches("Time Left: (30:00|29:5[0-9])", shown);
+        // A win gives back the life its start spent.
+        VictoryTests.WinLevel1();
+        Assert.True(Program.Click("selectlevel_btn"));
+        Device.Wait(1f);
+        Assert.Contains("Lives Count: 4", Program.Show());
         QuitWith(PlayerPrefs.GetInt("Lives"), 30.1);
     }
 
