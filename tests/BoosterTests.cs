@@ -23,9 +23,13 @@ public class BoosterTests
     }
 
     [Fact]
-    public void TheWheelAwardsOneBooster()
+    public void TheWheelAwardsOneBoosterADay()
     {
-        Device.Run(SpinTheWheel);
+        // The server's time tells the wheel when a new day has come.
+        using (var server = new GameServer())
+        {
+            SavesTests.Online(server.Url, () => Device.Run(SpinTheWheel, SameDay));
+        }
     }
 
     static AbstractBooster Booster(string name)
@@ -102,8 +106,7 @@ public class BoosterTests
         Device.Start();
         Assert.True(Program.Click("selectlevel_btn"));
         Device.Wait(1f);
-        // The map shows its wheel button once the internet time (#11) says a day has passed.
-        Events.instance.Raise(new ButtonPress { buttonName = "wheel_btn" });
+        Assert.True(Program.Click("wheel_btn"));
         Device.Wait(1f);
         Assert.True(Program.Click("btn_ok"));
         Assert.True(Program.Click("action_btn"));
@@ -120,5 +123,15 @@ public class BoosterTests
         Assert.True(Program.Click("claimprize_btn"));
         Device.Wait(1f);
         Assert.False(Window.boosterWheelWindow.WindowActive);
+        Engine.Shutdown();
+    }
+
+    /// <summary>One spin a day: the game started again the same day offers no other.</summary>
+    static void SameDay()
+    {
+        Device.Start();
+        Assert.True(Program.Click("selectlevel_btn"));
+        Device.Wait(1f);
+        Assert.DoesNotContain("wheel_btn", Program.Show());
     }
 }

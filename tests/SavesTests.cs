@@ -11,7 +11,7 @@ using Xunit;
 public class SavesTests
 {
     /// <summary>Runs launches of the game with the player's account on a server.</summary>
-    static void Online(string serverUrl, Action launches)
+    internal static void Online(string serverUrl, Action launches)
     {
         Environment.SetEnvironmentVariable("GAME_SERVER_URL", serverUrl);
         Environment.SetEnvironmentVariable("GAME_SIGN_IN", "alice01:bob001");
