@@ -35,7 +35,8 @@ public class SpecialTests
     static void WaitForTheBoard()
     {
         Device.Wait(0.5f);
-        for (int i = 0; i < 300 && GameControllerScript.gameSubState != GameControllerScript.GameSubStateEnum.NoBricksSelected; i++)
+        // Cascades that set off special candies can go on for a while.
+        for (int i = 0; i < 1500 && GameControllerScript.gameSubState != GameControllerScript.GameSubStateEnum.NoBricksSelected; i++)
         {
             Device.Wait(0.02f);
         }
@@ -44,6 +45,15 @@ public class SpecialTests
     static bool TopIs(int x, int y, GameFieldElement.AbstractLayer.LayerType type)
     {
         return GameControllerScript.instance.gameField.GameFieldElements[y, x].Layer.ElementType == type;
+    }
+
+    /// <summary>Plants regular candies of a colour at the cells given as x, y pairs.</summary>
+    static void Regular(PlaneScript.BrickTypeEnum type, params int[] cells)
+    {
+        for (int i = 0; i < cells.Length; i += 2)
+        {
+            Plant(cells[i], cells[i + 1], type, PlaneScript.BrickSuperTypeEnum.Regular);
+        }
     }
 
     [Fact]
@@ -66,10 +76,11 @@ public class SpecialTests
         Assert.Contains("ReS", Program.Show());
         WaitForTheBoard();
 
-        // The same with red at 6 too: five in a row.
+        // The same with red at 6 too: five in a row. The cells are planted afresh: a special the
+        // last move left may have fallen into them.
         PaintWithNoMove();
-        At(3, 5).BrickType = Red;
-        At(6, 5).BrickType = Red;
+        Regular(Red, 2, 5, 3, 5, 5, 5, 6, 5, 4, 6);
+        Regular(PlaneScript.BrickTypeEnum.GreenBrick, 4, 5);
         Assert.True(Program.Swipe(4, 6, "down"));
         Device.Wait(0.5f);
         Assert.Equal(PlaneScript.BrickSuperTypeEnum.MegaCandy, At(4, 5).BrickSuperType);
