@@ -27,6 +27,23 @@ public abstract class AbstractBooster
         Count = PlayerPrefs.GetInt(Name, 0);
     }
 
+    /// <summary>
+    /// First activation ever grants 3 free rounds if the next level has no stars yet; the _known
+    /// key makes this happen only once.
+    /// </summary>
+    protected void GrantStarterRounds()
+    {
+        if (!PlayerPrefs.HasKey(Name + "_known"))
+        {
+            if (!PlayerPrefs.HasKey("stars_" + (GameControllerScript.currentLevel + 1)))
+            {
+                BoosterManager.AddBoosterRounds(Name, 3);
+            }
+            PlayerPrefs.SetInt(Name + "_known", 0);
+            PPManager.Save();
+        }
+    }
+
     public abstract void ApplyBooster(GameControllerScript gameController);
     public abstract bool canEffect(GameControllerScript gameController);
 

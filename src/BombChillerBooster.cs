@@ -1,5 +1,3 @@
-using UnityEngine;
-
 /// <summary>
 /// In play: five more turns on every timed bomb.
 /// </summary>
@@ -9,23 +7,14 @@ public class BombChillerBooster : AbstractBooster
 
     private bool active = false;
 
-    /// <summary>
-    /// First activation ever grants 3 free rounds if the next level has no stars yet; the _known
-    /// key makes this happen only once.
-    /// </summary>
     public override bool Active
     {
         get { return active; }
         set
         {
-            if (value == true && !PlayerPrefs.HasKey(ClassName + "_known"))
+            if (value)
             {
-                if (!PlayerPrefs.HasKey("stars_" + (GameControllerScript.currentLevel + 1)))
-                {
-                    BoosterManager.AddBoosterRounds(ClassName, 3);
-                }
-                PlayerPrefs.SetInt(ClassName + "_known", 0);
-                PPManager.Save();
+                GrantStarterRounds();
             }
             active = value;
         }
