@@ -103,9 +103,7 @@ public class BoosterTests
 
     static void SpinTheWheel()
     {
-        Device.Start();
-        Assert.True(Program.Click("selectlevel_btn"));
-        Device.Wait(1f);
+        LevelFlowTests.ToMap();
         Assert.True(Program.Click("wheel_btn"));
         Device.Wait(1f);
         Assert.True(Program.Click("btn_ok"));
@@ -129,9 +127,7 @@ public class BoosterTests
     /// <summary>One spin a day: the game started again the same day offers no other.</summary>
     static void SameDay()
     {
-        Device.Start();
-        Assert.True(Program.Click("selectlevel_btn"));
-        Device.Wait(1f);
+        LevelFlowTests.ToMap();
         Assert.DoesNotContain("wheel_btn", Program.Show());
     }
 }

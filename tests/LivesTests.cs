@@ -44,16 +44,9 @@ public class LivesTests
         Engine.Shutdown();
     }
 
-    static void ToMap()
-    {
-        Device.Start();
-        Assert.True(Program.Click("selectlevel_btn"));
-        Device.Wait(1f);
-    }
-
     static void Spend()
     {
-        ToMap();
+        LevelFlowTests.ToMap();
         Assert.Contains("Lives Count: MAX", Program.Show());
 
         StartLevelAndLeave();
@@ -70,7 +63,7 @@ public class LivesTests
 
     static void BackHalfAnHourLater()
     {
-        ToMap();
+        LevelFlowTests.ToMap();
         string shown = Program.Show();
         Assert.Contains("Lives Count: MAX", shown);
         Assert.DoesNotContain("Time Left", shown);
@@ -78,7 +71,7 @@ public class LivesTests
 
     static void NoLivesNotice()
     {
-        ToMap();
+        LevelFlowTests.ToMap();
         for (int i = 0; i < 5; i++)
         {
             StartLevelAndLeave();
@@ -101,7 +94,7 @@ public class LivesTests
 
     static void ReminderStaysOff()
     {
-        ToMap();
+        LevelFlowTests.ToMap();
         Assert.True(Program.Click("lives_btn"));
         Device.Wait(1f);
         Assert.False(Engine.Objects.Single(o => o.name == "notifications_btn").GetComponent<UpgradedButton>().Checked);
@@ -119,7 +112,7 @@ public class LivesTests
     static void FourLivesAndOneMinutesAgo()
     {
         // Two half hours and five minutes: two lives, and 25 minutes to the next.
-        ToMap();
+        LevelFlowTests.ToMap();
         string shown = Program.Show();
         Assert.Contains("Lives Count: 4", shown);
         Assert.Matches("Time Left: (25:00|24:5[0-9])", shown);
@@ -128,7 +121,7 @@ public class LivesTests
 
     static void FullAfterTenHours()
     {
-        ToMap();
+        LevelFlowTests.ToMap();
         Assert.Contains("Lives Count: MAX", Program.Show());
     }
 }

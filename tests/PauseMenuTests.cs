@@ -21,9 +21,7 @@ public class PauseMenuTests
 
     static void PauseMenu()
     {
-        Device.Start();
-        Assert.True(Program.Click("selectlevel_btn"));
-        Device.Wait(1f);
+        LevelFlowTests.ToMap();
         Assert.True(Program.Click("menu_btn"));
         Assert.Equal(0f, Time.timeScale);
         Assert.True(Program.Click("music_btn"));

@@ -67,9 +67,7 @@ public class ShopTests
 
     static void CoinsAndStockKept()
     {
-        Device.Start();
-        Assert.True(Program.Click("selectlevel_btn"));
-        Device.Wait(1f);
+        LevelFlowTests.ToMap();
         Assert.Contains("text coins_btn/Caption: 60", Program.Show());
         Assert.Equal(3, PlayerPrefs.GetInt(StartWithStripedAndWrapedCandyBooster.ClassName, 0));
     }
@@ -91,9 +89,7 @@ public class ShopTests
 
     static void BuyCoins()
     {
-        Device.Start();
-        Assert.True(Program.Click("selectlevel_btn"));
-        Device.Wait(1f);
+        LevelFlowTests.ToMap();
         Assert.True(Program.Click("coins_btn"));
         Device.Wait(1f);
 

@@ -41,9 +41,7 @@ public class VictoryTests
 
     static void WinThenLose()
     {
-        Device.Start();
-        Assert.True(Program.Click("selectlevel_btn"));
-        Device.Wait(1f);
+        LevelFlowTests.ToMap();
         WinLevel1();
         Assert.True(PlayerPrefs.GetInt("level_1") >= 1200);
         Assert.Equal(3, PlayerPrefs.GetInt("stars_1"));
