@@ -2,7 +2,7 @@ using UnityEngine;
 
 /// <summary>
 /// Holds the scene's shared references for the windows: the game controller, the level manager,
-/// the music and the click sound. The device's back key opens the pause menu.
+/// the music and the click sound.
 /// </summary>
 public class GUIScript : MonoBehaviour
 {
@@ -25,13 +25,5 @@ public class GUIScript : MonoBehaviour
     public static GUIScript GetRef()
     {
         return Instance;
-    }
-
-    void Update()
-    {
-        if (Input.GetKeyDown(KeyCode.Escape))
-        {
-            Events.instance.Raise(new ButtonPress { buttonName = "menu_btn" });
-        }
     }
 }

@@ -4,9 +4,8 @@
 public class JellyVictoryCondition : AbstractVictoryCondition
 {
     /// <summary>
-    /// The cells with jelly when the level started, and when the game was last checked.
+    /// The cells with jelly when the game was last checked.
     /// </summary>
-    public int JellyCount;
     public int JellyLeft;
 
     public JellyVictoryCondition()

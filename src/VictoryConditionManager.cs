@@ -203,7 +203,7 @@ public static class VictoryConditionManager
         JellyVictoryCondition jelly = Find<JellyVictoryCondition>();
         if (jelly != null)
         {
-            jelly.JellyCount = jelly.JellyLeft = JellyVictoryCondition.CountJelly(gc);
+            jelly.JellyLeft = JellyVictoryCondition.CountJelly(gc);
         }
     }
 

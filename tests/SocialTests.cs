@@ -81,6 +81,7 @@ public class SocialTests
             Click("contact_btn", 1);
             Click("requestlives_pn_btn");
             Assert.Equal(new[] { "alice: Lives request 0" }, Sent(server, "bob"));
+            Assert.Equal(new[] { "Social:Opened:LivesRequest", "Social:Requested:Life" }, GA.API.Design.Sent.FindAll(e => e.StartsWith("Social:")));
 
             Send(server, "bob", "alice", "Lives answer");
             Click("close_pn_btn");

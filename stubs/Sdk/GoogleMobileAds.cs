@@ -2,7 +2,6 @@
 // that can't be reached here. A load always succeeds, Show only logs, and the ad's events fire in
 // the order the SDK fires them: AdLoaded on load; AdOpened, AdClosing and AdClosed on show.
 using System;
-using System.Collections.Generic;
 
 namespace GoogleMobileAds.Api
 {
@@ -10,15 +9,13 @@ namespace GoogleMobileAds.Api
     {
         public const string TestDeviceSimulator = "SIMULATOR";
 
-        internal readonly List<string> testDevices = new List<string>();
-
         public class Builder
         {
             readonly AdRequest request = new AdRequest();
 
             public Builder AddTestDevice(string deviceId)
             {
-                request.testDevices.Add(deviceId);
+                // No ads are served here, so there are no test devices to tell apart.
                 return this;
             }
 

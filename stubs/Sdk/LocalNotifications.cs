@@ -1,6 +1,6 @@
 // Stand-in for the phone's local notification service: notices an app schedules for the system to
-// show at a given time. Nothing is shown here; each notice scheduled or cancelled is logged and
-// kept, in Scheduled (the latest for each id) and Cancelled (the ids, in order).
+// show at a given time. Nothing is shown here; each notice scheduled or cancelled is logged, and
+// those scheduled are kept in Scheduled (the latest for each id).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -15,7 +15,6 @@ public static class LocalNotifications
     }
 
     public static readonly List<Notice> Scheduled = new List<Notice>();
-    public static readonly List<int> Cancelled = new List<int>();
 
     /// <summary>Schedules a notice for the given local time, replacing one with the same id.</summary>
     public static void Schedule(int id, DateTime time, string text)
@@ -29,7 +28,6 @@ public static class LocalNotifications
     public static void Cancel(int id)
     {
         Scheduled.RemoveAll(n => n.Id == id);
-        Cancelled.Add(id);
         UnityEngine.Debug.Log("Notification " + id + " cancelled");
     }
 }

@@ -4,8 +4,6 @@ namespace MessengerSdk
 {
     public static class Platform
     {
-        public const int Connected = 0;
-
         /// <summary>The platform's code for a connection problem (no messenger network).</summary>
         public const int NotConnected = 6;
 

@@ -1,7 +1,7 @@
 // Stand-in for the social network's sign-in SDK (namespace SignInSdk): the account service can't
 // be reached here. The GAME_SIGN_IN setting, "user:friend1,friend2", names the account this
 // device signs in with and that account's friends (a friend's name is their id); without it
-// there is no account and a sign-in fails. What the signed-in user posts is logged and kept.
+// there is no account and a sign-in fails. What the signed-in user posts is logged.
 using System;
 using System.Collections.Generic;
 
@@ -18,9 +18,6 @@ namespace SignInSdk
         public const string Setting = "GAME_SIGN_IN";
 
         public static readonly List<Friend> Friends = new List<Friend>();
-
-        /// <summary>What the signed-in user posted, in order.</summary>
-        public static readonly List<string> Posts = new List<string>();
 
         /// <summary>The signed-in user's id; null when signed out.</summary>
         public static string UserId { get; private set; }
@@ -66,7 +63,6 @@ namespace SignInSdk
                 onDone(false);
                 return;
             }
-            Posts.Add(message);
             UnityEngine.Debug.Log("SignIn: " + UserId + " posted \"" + message + "\"");
             onDone(true);
         }

@@ -2,7 +2,6 @@
 // colliders, camera, sound, animation, particles) and the assets they hold (Sprite, Material,
 // Resources). Nothing is drawn or played: each keeps the state the scripts read and write.
 using System;
-using System.Collections.Generic;
 using UnityEngine.StandIn;
 
 namespace UnityEngine
@@ -110,7 +109,6 @@ namespace UnityEngine
 
     public sealed class Camera : Behaviour
     {
-        public bool orthographic = true;
         public float orthographicSize = 5f;
 
         /// <summary>The enabled camera tagged "MainCamera".</summary>
@@ -169,26 +167,14 @@ namespace UnityEngine
 
     public sealed class Animator : Behaviour
     {
-        [NonSerialized]
-        readonly Dictionary<string, int> integers = new Dictionary<string, int>();
-
         public void SetInteger(string name, int value)
         {
-            integers[name] = value;
-        }
-
-        public int GetInteger(string name)
-        {
-            int value;
-            integers.TryGetValue(name, out value);
-            return value;
+            // No animation is played, so its parameters drive nothing.
         }
     }
 
     public sealed class ParticleSystem : Component
     {
-        public bool isPlaying { get; private set; }
-
         public void Play()
         {
             Play(true);
@@ -196,12 +182,12 @@ namespace UnityEngine
 
         public void Play(bool withChildren)
         {
-            isPlaying = true;
+            // No particles are simulated: nothing is emitted.
         }
 
         public void Stop()
         {
-            isPlaying = false;
+            // No particles are simulated: there is no emission to stop.
         }
 
         public void Clear()

@@ -20,7 +20,6 @@ namespace UnityEngine.StandIn
         static readonly Dictionary<string, Object> resources = new Dictionary<string, Object>();
         static readonly Dictionary<string, MethodInfo[]> methods = new Dictionary<string, MethodInfo[]>();
         static bool pointerHeld;
-        static readonly HashSet<KeyCode> keysPressed = new HashSet<KeyCode>();
         static bool pausePending;
         static GameObject mouseDownTarget;
         static GameObject mouseOver;
@@ -74,8 +73,6 @@ namespace UnityEngine.StandIn
             Time.timeScale = 1f;
             Input.pointer = Vector3.zero;
             Input.held = Input.down = Input.up = pointerHeld = false;
-            Input.keysDown.Clear();
-            keysPressed.Clear();
             mouseDownTarget = mouseOver = null;
             QuitRequested = false;
             AudioListener.volume = 1f;
@@ -140,12 +137,6 @@ namespace UnityEngine.StandIn
             pointerHeld = pressed;
         }
 
-        /// <summary>Presses a key (the phone's back key is Escape) for the next frame.</summary>
-        public static void PressKey(KeyCode key)
-        {
-            keysPressed.Add(key);
-        }
-
         /// <summary>Where an object shows on the screen: the middle of its collider, else its position.</summary>
         public static Vector2 ScreenPointOf(GameObject go)
         {
@@ -173,9 +164,6 @@ namespace UnityEngine.StandIn
             Input.down = pointerHeld && !Input.held;
             Input.up = !pointerHeld && Input.held;
             Input.held = pointerHeld;
-            Input.keysDown.Clear();
-            Input.keysDown.UnionWith(keysPressed);
-            keysPressed.Clear();
             SendMouseEvents();
 
             foreach (MonoBehaviour b in All<MonoBehaviour>())

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: Time, Screen, Input (one pointer and the back key, driven by
+// Stand-in for the Unity engine: Time, Screen, Input (one pointer, driven by
 // UnityEngine.StandIn.Engine) and the 2D ray cast over the scene's box colliders.
 using System;
 using UnityEngine.StandIn;
@@ -18,14 +18,8 @@ namespace UnityEngine
         public static int height { get; internal set; }
     }
 
-    public enum KeyCode
-    {
-        Escape = 27
-    }
-
     public static class Input
     {
-        internal static readonly System.Collections.Generic.HashSet<KeyCode> keysDown = new System.Collections.Generic.HashSet<KeyCode>();
         internal static Vector3 pointer;
         internal static bool held;
         internal static bool down;
@@ -49,12 +43,6 @@ namespace UnityEngine
         public static bool GetMouseButtonUp(int button)
         {
             return button == 0 && up;
-        }
-
-        /// <summary>True in the frame a key (on a phone: the back key, Escape) went down.</summary>
-        public static bool GetKeyDown(KeyCode key)
-        {
-            return keysDown.Contains(key);
         }
     }
 

@@ -57,11 +57,6 @@ namespace UnityEngine
             AttachTo(null);
         }
 
-        public int childCount
-        {
-            get { return children.Count; }
-        }
-
         public Transform GetChild(int index)
         {
             return children[index];
