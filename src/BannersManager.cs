@@ -121,15 +121,18 @@ public class BannersManager : MonoBehaviour {
         PlayerPrefs.SetInt(_target + "BannerSnown", 0);
         ClosePromo();
 
-        // Every case is empty; no game page is opened for any target.
         switch (_target) {
             case ("FarmF"):
+                Application.OpenURL("https://play.google.com/store/apps/details?id=com.example.farmf");
                 break;
             case ("JellyC"):
+                Application.OpenURL("https://play.google.com/store/apps/details?id=com.example.jellyc");
                 break;
             case ("PaD"):
+                Application.OpenURL("https://play.google.com/store/apps/details?id=com.example.pad");
                 break;
             case ("PetES"):
+                Application.OpenURL("https://play.google.com/store/apps/details?id=com.example.petes");
                 break;
         }
     }

@@ -477,7 +477,7 @@ public class PubNubWindow : Window
 
                     case "Unblock request":
                         PubnubAdapter.SendMessage(senderID, "Unblock answer", selectableButton.associatedMessage.levelToUnlock);
-                        GAHelper.KeyRequestAccepted(levelSet);
+                        GAHelper.KeyRequestAccepted(selectableButton.associatedMessage.levelToUnlock);
                         break;
                 }
                 contactManager.RemoveInboxMessage(selectableButton.associatedMessage);

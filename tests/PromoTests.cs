@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using UnityEngine;
+using UnityEngine.StandIn;
 using Xunit;
 
 public class PromoTests
@@ -31,9 +32,9 @@ public class PromoTests
     }
 
     [Fact]
-    public void FromLevelTenASisterGamesPromoShowsOnTheMapAndCloses()
+    public void FromLevelTenASisterGamesPromoShowsOnTheMapClosesAndTheNextOneOpensItsGamesPage()
     {
-        Device.Run(Promo);
+        Device.Run(Promo, TryGame);
     }
 
     static void Promo()
@@ -43,6 +44,17 @@ public class PromoTests
         Assert.True(Program.Click("closepromo_btn"));
         Assert.False(PromoOnScreen());
         Assert.Equal(20, PlayerPrefs.GetInt("FarmFBannerSnown"));
+        Assert.DoesNotContain(Engine.Log, line => line.StartsWith("OpenURL"));
+        Engine.Shutdown();
+    }
+
+    /// <summary>Started again, the next sister game's promo shows, and "Try game" opens that game's page.</summary>
+    static void TryGame()
+    {
+        ToMap(10);
+        Assert.True(Program.Click("trygame_btn"));
+        Assert.False(PromoOnScreen());
+        Assert.Contains("OpenURL: https://play.google.com/store/apps/details?id=com.example.jellyc", Engine.Log);
     }
 
     [Fact]

@@ -128,6 +128,7 @@ public class SocialTests
             Click("selectall_pn_btn");
             Click("accept_pn_btn");
             Assert.Equal(new[] { "alice: Lives answer 0", "alice: Unblock answer 51" }, Sent(server, "bob"));
+            Assert.Contains("Social:Accepted:KeyRequest:051", GA.API.Design.Sent);
             Assert.Equal("bob", PlayerPrefs.GetString("LU51quest1ID"));
             Assert.Equal(5, LivesCounter.CurrLives);
 
