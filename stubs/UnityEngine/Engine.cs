@@ -1,6 +1,6 @@
 // Stand-in for the Unity engine's player loop, outside Unity's API: the host and the tests build
 // a scene through a callback, step frames of a given length and move the pointer. A frame runs
-// as the engine's does: time, input and mouse events, Start, Update, coroutines, end of frame,
+// as the engine's does: time and input, Start, mouse events, Update, coroutines, end of frame,
 // then the objects destroyed during it go away.
 using System;
 using System.Collections;
@@ -164,7 +164,6 @@ namespace UnityEngine.StandIn
             Input.down = pointerHeld && !Input.held;
             Input.up = !pointerHeld && Input.held;
             Input.held = pointerHeld;
-            SendMouseEvents();
 
             foreach (MonoBehaviour b in All<MonoBehaviour>())
             {
@@ -178,6 +177,8 @@ namespace UnityEngine.StandIn
                     }
                 }
             }
+            // As in the engine, a script shown last frame has started before the pointer reaches it.
+            SendMouseEvents();
             if (pausePending)
             {
                 // A phone tells every script once at start that the application is not paused.
