@@ -56,6 +56,16 @@ static class Board
         return At(x, y);
     }
 
+    /// <summary>
+    /// Runs the game until the board is still and waits for the player's move (cascades that set
+    /// off special candies can go on for a while).
+    /// </summary>
+    public static void WaitForTheBoard()
+    {
+        Device.Wait(0.5f);
+        Device.WaitUntil(() => GameControllerScript.gameSubState == GameControllerScript.GameSubStateEnum.NoBricksSelected);
+    }
+
     public static bool IsFull()
     {
         for (int y = 0; y < GameControllerScript.verticalSize; y++)

@@ -29,7 +29,7 @@ public class BoardTests
         PlaneScript above = At(3, 4);
 
         Assert.True(Program.Swipe(1, 3, "right"));
-        Device.Wait(3f);
+        WaitForTheBoard();
 
         Assert.Equal(1, GameControllerScript.moves);
         PlaneScript[] onBoard = GameControllerScript.GameBricks.Cast<PlaneScript>().ToArray();

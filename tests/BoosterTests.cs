@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using UnityEngine.StandIn;
 using Xunit;
@@ -25,9 +26,10 @@ public class BoosterTests
     [Fact]
     public void TheWheelAwardsOneBoosterADay()
     {
-        // The server's time tells the wheel when a new day has come.
+        // The server's time tells the wheel when a new day has come: here it is noon all along.
         using (var server = new GameServer())
         {
+            server.ClockTime = (int)new DateTimeOffset(DateTime.Today.AddHours(12)).ToUnixTimeSeconds();
             SavesTests.Online(server.Url, () => Device.Run(SpinTheWheel, SameDay));
         }
     }
@@ -51,7 +53,7 @@ public class BoosterTests
         Assert.True(Program.Click("boosterSelect_btn", 1));
         Assert.True(Program.Click("boosterSelect_btn", 2));
         Assert.True(Program.Click("play_btn"));
-        Device.Wait(3f);
+        Board.WaitForTheBoard();
 
         Assert.Equal("In Game Window", Window.activeWindow.name);
         Assert.Equal(4, LivesCounter.CurrLives);
@@ -67,12 +69,12 @@ public class BoosterTests
     {
         ShopTests.PrePlay(0, 169, true);
         Assert.True(Program.Click("play_btn"));
-        Device.Wait(3f);
+        Board.WaitForTheBoard();
         int limit = GameControllerScript.instance.combinationsLimit;
 
         Assert.True(ApplyInPlay(Add5MovesBooster.ClassName));
-        // It applies once the board rests (the first cascades can take a few seconds).
-        Device.Wait(5f);
+        // It applies once the board rests.
+        Board.WaitForTheBoard();
 
         Assert.Equal(limit + 5, GameControllerScript.instance.combinationsLimit);
         Assert.Contains("movesCounter: " + (limit + 5), Program.Show());
@@ -83,7 +85,7 @@ public class BoosterTests
     {
         ShopTests.PrePlay(0, 30, true);
         Assert.True(Program.Click("play_btn"));
-        Device.Wait(3f);
+        Board.WaitForTheBoard();
         // Level 30's candies fill rows 4 to 8: no move on them but one at the top right.
         Board.PaintWithNoMove();
         Board.At(8, 8).BrickType = Board.At(6, 8).BrickType;

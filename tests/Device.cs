@@ -37,6 +37,8 @@ static class Device
     public static void Run(params Action[] launches)
     {
         NewDataFolder();
+        // Every launch draws the same random numbers: the same boards, refills and cascades.
+        Environment.SetEnvironmentVariable("GAME_RANDOM_SEED", "1");
         foreach (Action body in launches)
         {
             var launch = new Launch();
@@ -78,5 +80,14 @@ static class Device
     public static void Wait(float seconds)
     {
         Engine.Run(seconds, Program.FrameLength);
+    }
+
+    /// <summary>Runs the game until it shows what a player waits for, for a minute at the most.</summary>
+    public static void WaitUntil(Func<bool> shown)
+    {
+        for (int i = 0; i < 3000 && !shown(); i++)
+        {
+            Wait(Program.FrameLength);
+        }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Text.RegularExpressions;
 using UnityEngine;
 using UnityEngine.StandIn;
 using Xunit;
@@ -36,6 +37,18 @@ public class LivesTests
         Device.Wait(1f);
     }
 
+    /// <summary>
+    /// The time to the next life shown is the full wait less at most the time since the clock
+    /// started it (how long the game took to get there here does not matter).
+    /// </summary>
+    static void AssertTimeLeft(string shown, TimeSpan wait, DateTime since)
+    {
+        var time = Regex.Match(shown, "Time Left: ([0-9]+):([0-9]{2})");
+        Assert.True(time.Success, shown);
+        var left = new TimeSpan(0, int.Parse(time.Groups[1].Value), int.Parse(time.Groups[2].Value));
+        Assert.InRange(left, wait - (DateTime.UtcNow - since) - TimeSpan.FromSeconds(1), wait);
+    }
+
     /// <summary>Saves lives and the last time one came back, that many minutes ago, and quits.</summary>
     static void QuitWith(int lives, double minutesAgo)
     {
@@ -49,10 +62,11 @@ public class LivesTests
         LevelFlowTests.ToMap();
         Assert.Contains("Lives Count: MAX", Program.Show());
 
+        DateTime spent = DateTime.UtcNow;
         StartLevelAndLeave();
         string shown = Program.Show();
         Assert.Contains("Lives Count: 4", shown);
-        Assert.Matches("Time Left: (30:00|29:5[0-9])", shown);
+        AssertTimeLeft(shown, TimeSpan.FromMinutes(30), spent);
         // A win gives back the life its start spent.
         VictoryTests.WinLevel1();
         Assert.True(Program.Click("selectlevel_btn"));
@@ -72,14 +86,15 @@ public class LivesTests
     static void NoLivesNotice()
     {
         LevelFlowTests.ToMap();
+        DateTime firstSpent = DateTime.Now;
         for (int i = 0; i < 5; i++)
         {
             StartLevelAndLeave();
         }
         Assert.Contains("Lives Count: 0", Program.Show());
-        // Full again in the half hour running plus four more.
+        // Full again in the half hour from the first one spent plus four more.
         LocalNotifications.Notice notice = LocalNotifications.Scheduled.Single();
-        Assert.InRange(notice.Time, DateTime.Now.AddMinutes(149), DateTime.Now.AddMinutes(150));
+        Assert.InRange(notice.Time, firstSpent.AddMinutes(150).AddSeconds(-1), DateTime.Now.AddMinutes(150));
 
         Events.instance.Raise(new ButtonPress { buttonName = "level_btn", levelNum = 1 });
         Device.Wait(1f);
@@ -112,10 +127,12 @@ public class LivesTests
     static void FourLivesAndOneMinutesAgo()
     {
         // Two half hours and five minutes: two lives, and 25 minutes to the next.
+        Engine.Load(() => { });
+        DateTime quit = new DateTime(long.Parse(PlayerPrefs.GetString("LastAddedTimeLives"))).AddMinutes(65);
         LevelFlowTests.ToMap();
         string shown = Program.Show();
         Assert.Contains("Lives Count: 4", shown);
-        Assert.Matches("Time Left: (25:00|24:5[0-9])", shown);
+        AssertTimeLeft(shown, TimeSpan.FromMinutes(25), quit);
         QuitWith(1, 600);
     }
 

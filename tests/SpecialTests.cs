@@ -23,23 +23,7 @@ public class SpecialTests
     static void WaitForTheFall()
     {
         Device.Wait(0.1f);
-        for (int i = 0; i < 150 && GameControllerScript.gameSubState != GameControllerScript.GameSubStateEnum.BrickIsMovingDown; i++)
-        {
-            Device.Wait(0.02f);
-        }
-    }
-
-    /// <summary>
-    /// Runs the game until the board is still and waits for the player's move.
-    /// </summary>
-    static void WaitForTheBoard()
-    {
-        Device.Wait(0.5f);
-        // Cascades that set off special candies can go on for a while.
-        for (int i = 0; i < 1500 && GameControllerScript.gameSubState != GameControllerScript.GameSubStateEnum.NoBricksSelected; i++)
-        {
-            Device.Wait(0.02f);
-        }
+        Device.WaitUntil(() => GameControllerScript.gameSubState == GameControllerScript.GameSubStateEnum.BrickIsMovingDown);
     }
 
     static bool TopIs(int x, int y, GameFieldElement.AbstractLayer.LayerType type)

@@ -20,7 +20,7 @@ public class VictoryTests
         Board.PaintWithNoMove();
         Board.At(x - 2, y + 1).BrickType = Board.At(x, y).BrickType;
         Assert.True(Program.Swipe(x, y, "up"));
-        Device.Wait(2f);
+        Board.WaitForTheBoard();
     }
 
     /// <summary>From the map, level 1's first game won in play: its tutorial skipped, its five moves matched.</summary>
@@ -36,6 +36,9 @@ public class VictoryTests
         {
             Match(2, 4);
         }
+        // The end bonuses play out, then the win window slides in.
+        Device.WaitUntil(() => GameControllerScript.gameState == GameControllerScript.GameStateEnum.Won);
+        Device.Wait(1f);
         Assert.Equal("Win Window", Window.activeWindow.name);
     }
 
@@ -63,6 +66,7 @@ public class VictoryTests
         {
             Match(3, 0);
         }
+        Device.WaitUntil(() => Window.inGameWindow.endOfGameBuyMenuText.gameObject.activeInHierarchy);
         Assert.Matches("^Out of moves\nScore: [0-9]+ of 8000\nJelly left: 9$", Window.inGameWindow.endOfGameBuyMenuText.text);
         Assert.True(Program.Click("endOfGameBuyMenuCancel_btn"));
         Device.Wait(2f);

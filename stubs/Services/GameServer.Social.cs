@@ -1,7 +1,8 @@
 // Stand-in for the game's web server, its social part: /social keeps the messages friends send
 // each other (SendMessage, checked by the sender's hash) and hands a player the ones sent to them
 // since a time (RecieveMessages, as the XML XmlParser reads); /servertime answers the time in
-// Unix seconds. Messages are kept in memory while the server runs.
+// Unix seconds, or the one a test fixes in ClockTime. Messages are kept in memory while the
+// server runs.
 using System;
 using System.Collections.Generic;
 using System.Security;
@@ -18,6 +19,9 @@ public partial class GameServer
 
     int lastStamp;
 
+    /// <summary>The time /servertime answers, when a test fixes it; the machine's clock otherwise.</summary>
+    public int? ClockTime;
+
     static int Now()
     {
         return (int)DateTimeOffset.UtcNow.ToUnixTimeSeconds();
@@ -25,7 +29,7 @@ public partial class GameServer
 
     string ServerTimeNow(Dictionary<string, string> form)
     {
-        return Now().ToString();
+        return (ClockTime ?? Now()).ToString();
     }
 
     string Social(Dictionary<string, string> form)
