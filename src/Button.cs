@@ -52,7 +52,7 @@ public class Button : MonoBehaviour
     /// </summary>
     public void Reset()
     {
-        SetButtonOff();
+        ShowReleased();
         SetCaption(buttonText);
     }
 
@@ -65,7 +65,15 @@ public class Button : MonoBehaviour
         }
     }
 
+    /// <summary>
+    /// As Reset: the level grid sets buttonText and the sprites, then calls this to show them all.
+    /// </summary>
     public void SetButtonOff()
+    {
+        Reset();
+    }
+
+    private void ShowReleased()
     {
         canBePressed = false;
         ShowSprite(buttonOffSprite);
@@ -95,7 +103,7 @@ public class Button : MonoBehaviour
         {
             return;
         }
-        SetButtonOff();
+        ShowReleased();
         GUIScript.Instance.buttonClickSound.Play();
         if (System.Array.IndexOf(pubNubButtonNames, name) >= 0)
         {
@@ -112,7 +120,7 @@ public class Button : MonoBehaviour
         // Leaving the button cancels the press, so a release elsewhere does not click it.
         if (canBePressed)
         {
-            SetButtonOff();
+            ShowReleased();
         }
     }
 }

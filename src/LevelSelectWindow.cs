@@ -94,7 +94,7 @@ public class LevelSelectWindow : Window
         }
         windowActive = false;
         // After a win only the buttons for the finished level and the newly current one are
-        // refreshed, not all 144.
+        // refreshed, not all 144. The holder is off by now, so the search takes inactive buttons.
         if (e.newWindow != Window.winWindow.gameObject)
         {
             return;
@@ -105,7 +105,7 @@ public class LevelSelectWindow : Window
         int winWindowLastlevelWindowNumber = (lastLevel - 1) / 12;
         // Clamped because a missing save (0) gives a negative page index.
         winWindowLastlevelWindowNumber = Mathf.Clamp(winWindowLastlevelWindowNumber, 0, 100);
-        Button[] kids = allLevelSelectWindows[winWindowLastlevelWindowNumber].GetComponentsInChildren<Button>();
+        Button[] kids = allLevelSelectWindows[winWindowLastlevelWindowNumber].GetComponentsInChildren<Button>(true);
         Button[] array = kids;
         foreach (Button button in array)
         {
@@ -117,8 +117,8 @@ public class LevelSelectWindow : Window
         int currentLevel = PlayerPrefs.GetInt("current_level", 0);
         winWindowLastlevelWindowNumber = (currentLevel - 1) / 12;
         winWindowLastlevelWindowNumber = Mathf.Clamp(winWindowLastlevelWindowNumber, 0, 100);
-        kids = allLevelSelectWindows[winWindowLastlevelWindowNumber].GetComponentsInChildren<Button>();
-        kids = allLevelSelectWindows[winWindowLastlevelWindowNumber].GetComponentsInChildren<Button>();
+        kids = allLevelSelectWindows[winWindowLastlevelWindowNumber].GetComponentsInChildren<Button>(true);
+        kids = allLevelSelectWindows[winWindowLastlevelWindowNumber].GetComponentsInChildren<Button>(true);
         Button[] array2 = kids;
         foreach (Button button2 in array2)
         {
