@@ -296,23 +296,30 @@ public class LevelFlowTests
     }
 
     [Fact]
-    public void TheLegacyGridPicksLevelsWhenTheSceneHoldsIt()
+    public void TheLegacyGridPicksLevelsAndShowsAWinAtOnceWhenTheSceneHoldsIt()
     {
         With("GAME_LEVEL_SELECT", "grid", Grid);
     }
 
     static void Grid()
     {
-        Won(2);
         ToMap();
+        Assert.Equal("Level Select Window", Window.activeWindow.name);
+        Assert.Contains("level_btn [1, levSelectStarsSprites0]", Program.Show());
+        Assert.DoesNotContain("[2,", Program.Show());
+
+        // Back on the grid right after the win: level 1 with its stars, level 2 open, 3 locked.
+        VictoryTests.WinLevel1();
+        Assert.True(Program.Click("selectlevel_btn"));
+        Device.Wait(1f);
         string grid = Program.Show();
         Assert.Equal("Level Select Window", Window.activeWindow.name);
-        Assert.Contains("level_btn [2, levSelectStarsSprites1]", grid);
-        Assert.Contains("level_btn [3, levSelectStarsSprites0]", grid);
-        Assert.DoesNotContain("[4,", grid);
-        Assert.True(Program.Click("3"));
+        Assert.Contains("level_btn [1, levSelectStarsSprites3]", grid);
+        Assert.Contains("level_btn [2, levSelectStarsSprites0]", grid);
+        Assert.DoesNotContain("[3,", grid);
+        Assert.True(Program.Click("2"));
         Device.Wait(1f);
-        Assert.Contains("levelLabel: Level: 3", Program.Show());
+        Assert.Contains("levelLabel: Level: 2", Program.Show());
     }
 
     [Fact]
