@@ -82,12 +82,14 @@ public static partial class Scene
     }
 
     /// <summary>
-    /// The end-of-game menu: the reason and the orders left with continue and give-up buttons,
-    /// and the buy page behind continue with the continue purchase and its cancel button.
+    /// The end-of-game menu: its cover over the board, the reason and the orders left with continue
+    /// and give-up buttons, and the buy page behind continue with the continue purchase and its
+    /// cancel button.
     /// </summary>
     static void InGameEndMenu(InGameWindow window, Transform menu)
     {
         window.endOfGameBuyMenu = menu.gameObject;
+        Cover(menu);
         var sub = Child(menu, "endOfGameBuyMenuSub").transform;
         window.endOfGameBuyMenuSub = sub.gameObject;
         window.endOfGameBuyMenuText = Label(sub, "endOfGameBuyMenuText");

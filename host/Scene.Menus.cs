@@ -3,12 +3,13 @@ using UnityEngine.StandIn;
 
 public static partial class Scene
 {
-    /// <summary>The pause menu: its buttons, the server id label, and the help pages with their buttons behind an inactive holder.</summary>
+    /// <summary>The pause menu: its cover over the board, its buttons, the server id label, and the help pages with their buttons behind an inactive holder.</summary>
     static void SubMenu(Transform ui)
     {
         var window = NewWindow<SubMenuWindow>(ui, "Sub Menu Window");
         window.inGamePositionZ10 = OnScreen;
         window.subMenu = Child(window, "subMenu");
+        Cover(window.subMenu.transform);
         foreach (string name in new[] { "subback_btn", "music_btn", "sound_btn", "help_btn", "appquit_btn", "selectlevel_btn" })
         {
             NewButton(window.subMenu.transform, name);

@@ -7,7 +7,7 @@ using Xunit;
 public class PauseMenuTests
 {
     [Fact]
-    public void ThePauseMenuPausesKeepsMusicAndSoundAndPagesTheHelp()
+    public void ThePauseMenuPausesInPlayTakesThePressesOnTheBoardKeepsMusicAndSoundAndPagesTheHelp()
     {
         Device.Run(PauseMenu, MusicAndSoundKeptThenQuit);
     }
@@ -21,9 +21,13 @@ public class PauseMenuTests
 
     static void PauseMenu()
     {
-        LevelFlowTests.ToMap();
+        Board.Play(8);
         Assert.True(Program.Click("menu_btn"));
         Assert.Equal(0f, Time.timeScale);
+        // A matching swap on the board under the menu is not taken.
+        Device.Wait(1f);
+        VictoryTests.Match(3, 0);
+        Assert.Equal(0, GameControllerScript.moves);
         Assert.True(Program.Click("music_btn"));
         Assert.True(Program.Click("sound_btn"));
         Assert.False(GUIScript.Instance.backgroundMusic.isPlaying);
@@ -44,6 +48,8 @@ public class PauseMenuTests
         Assert.True(Program.Click("subback_btn"));
         Assert.Equal(1f, Time.timeScale);
         Assert.DoesNotContain("subback_btn", Program.Show());
+        VictoryTests.Match(3, 0);
+        Assert.Equal(1, GameControllerScript.moves);
         Engine.Shutdown();
     }
 
