@@ -7,7 +7,8 @@ public static partial class Scene
     /// <summary>
     /// The in-game window, which stays at OnScreen: its top panel (score, stars, timer, cherries,
     /// candy orders) and bottom panel (moves, boosters) slide in from off-screen; the intro, the
-    /// end-of-game buy menu and the end-of-game label sit over the board.
+    /// end-of-game buy menu and the end-of-game label sit over the board. The tutorial rides on the
+    /// bottom panel, so it leaves the screen with the level.
     /// </summary>
     static void InGame(Transform ui)
     {
@@ -19,6 +20,7 @@ public static partial class Scene
         InGameFooter(window, Child(window.bottomPanel.transform, "footerZ10").transform);
         InGameIntro(window, Child(window, "intro").transform);
         InGameEndMenu(window, Child(window, "endOfGameBuyMenu").transform);
+        Tutorial(window.bottomPanel.transform);
         window.endofGameLabel = Label(window, "endofGameLabel");
         int orderTypes = Enum.GetValues(typeof(CandyOrderVictoryCondition.CandyOrderElement.CandyOrderType)).Length;
         window.candyOrderSprites = Enumerable.Range(0, orderTypes).Select(i => Art("candyOrderSprites" + i)).ToArray();
@@ -109,14 +111,15 @@ public static partial class Scene
     }
 
     /// <summary>
-    /// The tutorial overlay at OnScreen: under its holder the ten blockers (its first ten
-    /// renderers), the girl, the tips, the arrow, and the tap and skip buttons.
+    /// The tutorial overlay, at OnScreen while the panel it rides on is in: under its holder the
+    /// ten blockers (its first ten renderers), the girl, the tips, the arrow, and the tap and skip
+    /// buttons.
     /// </summary>
-    static void Tutorial(Transform ui)
+    static void Tutorial(Transform panel)
     {
         // Its blockers lie, as the map does, between the backdrop's buttons (z 9) and the board's
         // swipe collider (z 10); its own buttons come before them.
-        var tutorial = Add<TutorialController>(Child(ui, "Tutorial", OnScreen.x, OnScreen.y, 9.5f));
+        var tutorial = Add<TutorialController>(Child(panel, "Tutorial", 0f, 0f, 9.5f - OnScreen.z));
         var holder = Child(tutorial, "_holder").transform;
         Set(tutorial, "_holder", holder.gameObject);
         Set(tutorial, "_blockers", Enumerable.Range(0, 10).Select(i => Blocker(holder, i)).ToArray());

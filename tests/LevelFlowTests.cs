@@ -287,6 +287,16 @@ public class LevelFlowTests
         Assert.True(Program.Click("play_btn"));
         Device.Wait(1f);
         Assert.Contains("Give a shot matching", Program.Show());
+        // Left in the middle, the level takes its tutorial off the screen; started again, it shows it again.
+        Assert.True(Program.Click("menu_btn"));
+        Assert.True(Program.Click("selectlevel_btn"));
+        Device.Wait(1f);
+        Assert.DoesNotContain("tutorial_skip_btn", Program.Show());
+        Assert.True(Program.Click("2"));
+        Device.Wait(1f);
+        Assert.True(Program.Click("play_btn"));
+        Device.Wait(1f);
+        Assert.Contains("Give a shot matching", Program.Show());
 
         Assert.True(Program.Click("tutorial_skip_btn"));
         Device.Wait(0.5f);
