@@ -314,9 +314,10 @@ public class LevelFlowTests
     static void Grid()
     {
         ToMap();
+        string fresh = Program.Show();
         Assert.Equal("Level Select Window", Window.activeWindow.name);
-        Assert.Contains("level_btn [1, levSelectStarsSprites0]", Program.Show());
-        Assert.DoesNotContain("[2,", Program.Show());
+        Assert.Contains("level_btn [1, levSelectStarsSprites0]", fresh);
+        Assert.DoesNotContain("[2,", fresh);
 
         // Back on the grid right after the win: level 1 with its stars, level 2 open, 3 locked.
         VictoryTests.WinLevel1();
