@@ -53,9 +53,6 @@ public static partial class Scene
         Set(window, "claimPrizeWindow", claim);
         Set(window, "winnedBoosteRenderer", Picture(claim, "winnedBoosteRenderer"));
         Set(window, "winnedBoosterText", Label(claim, "winnedBoosterText"));
-        var claimButton = NewUpgradedButton<UpgradedButton>(claim, "claimprize_btn", "ClaimPrizeAction");
-        claimButton.GetComponentInChildren<TextMesh>().text = "Get prize!";
-        Set(claimButton, "Parent", window.transform);
         Set(window, "actionButton", NewUpgradedButton<UpgradedButton>(window, "action_btn", "StopAction"));
         var close = NewButton(window, "close_boosterWheel_btn");
         Set(window, "backButton", close.gameObject);

@@ -149,6 +149,9 @@ public class BoosterWheelWindow : Window
     {
         winnedBoosteRenderer.sprite = boosterSprite;
         winnedBoosterText.text = boosterName;
+        actionButton.Enabled = true;
+        actionButton.Caption = btnClaimLabel;
+        actionButton.OnClick = "ClaimPrizeAction";
         effect.Play();
         StartScaleClaimWindowUp();
     }

@@ -120,7 +120,8 @@ public class BoosterTests
         AbstractBooster prize = BoosterManager.Boosters.Single(booster => booster.Count > 0);
         Assert.Equal(1, prize.Count);
         Assert.Contains("text claimPrizeWindow/winnedBoosterText: " + prize.GetName() + " booster", Program.Show());
-        Assert.True(Program.Click("claimprize_btn"));
+        Assert.Contains("text action_btn/Caption: Get prize!", Program.Show());
+        Assert.True(Program.Click("action_btn"));
         Device.Wait(1f);
         Assert.False(Window.boosterWheelWindow.WindowActive);
         Engine.Shutdown();
