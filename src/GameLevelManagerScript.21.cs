@@ -28,7 +28,7 @@ public partial class GameLevelManagerScript : MonoBehaviour {
 			{"pri|spp", "pri|spp", "sto", "act|spp", "act|spp", "act|spp", "sto", "pri|spp", "pri|spp"},
 			{"mar|tlp_5_0", "mar|tlp_5_1", "sto", "act", "act", "act", "sto", "mar|tlp_5_7", "mar|tlp_5_8"},
 			{"sto", "sto", "sto", "act", "act", "act", "sto", "sto", "sto"}, 
-			{"act|tac_7_0", "act|tac_7_0", "sto", "act", "act", "act", "sto", "act|tac_7_7", "act|tac_7_8"}, 
+			{"act|tac_7_0", "act|tac_7_1", "sto", "act", "act", "act", "sto", "act|tac_7_7", "act|tac_7_8"}, 
 			{"act", "act", "sto", "act", "act", "act", "sto", "act", "act"}, 
 			{"act", "act", "sto", "act", "act", "act", "sto", "act", "act"}, 
 			{"act", "act", "act", "act", "act", "act", "act", "act", "act"}, 
