@@ -448,11 +448,12 @@ public partial class GameLevelManagerScript : MonoBehaviour {
 			{"act|can_b_5_100_5", "act", "act", "dje", "dje", "dje", "act", "act", "act|can_b_5_100_5"},
 		};
 		
-		// This level registers no BombVictoryCondition, unlike every other move-limited level
+		// This level registers a BombVictoryCondition, like every other move-limited level
 		// shown here.
 		VictoryConditionManager.AddVictoryCondition( new JellyVictoryCondition() );
 		VictoryConditionManager.AddVictoryCondition( new MovesVictoryCondition(30) );
 		VictoryConditionManager.AddVictoryCondition( new ScoresVictoryCondition(55000) );
+		VictoryConditionManager.AddVictoryCondition( new BombVictoryCondition() );
 		
 		// The star thresholds step up by an even 30000 each time: 55000, 85000, 115000.
 		VictoryConditionManager.SetStarsCondidion(55000, 85000, 115000);
