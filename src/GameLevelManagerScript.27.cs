@@ -93,7 +93,7 @@ public partial class GameLevelManagerScript : MonoBehaviour {
         string[,] creators = {
 				{CRn,CRn,CRn,CRn,"BB_15_Rn",CRn,CRn,CRn,CRn},{CRn,CRn,CRn,CRn,"BB_15_Rn",CRn,CRn,CRn,CRn},{CRn,CRn,CRn,CRn,"BB_15_Rn",CRn,CRn,CRn,CRn},
 				{CRn,CRn,CRn,CRn,"BB_15_Rn",CRn,CRn,CRn,CRn},{CRn,CRn,CRn,CRn,"BB_15_Rn",CRn,CRn,CRn,CRn},{CRn,CRn,CRn,CRn,"BB_15_Rn",CRn,CRn,CRn,CRn},
-				{CRn,CRn,CRn,CRn,"BB_15_RnRn",CRn,CRn,CRn,CRn},{CRn,CRn,CRn,CRn,"BB_15_Rn",CRn,CRn,CRn,CRn},{CRn,CRn,CRn,CRn,"BB_15_Rn",CRn,CRn,CRn,CRn}
+				{CRn,CRn,CRn,CRn,"BB_15_Rn",CRn,CRn,CRn,CRn},{CRn,CRn,CRn,CRn,"BB_15_Rn",CRn,CRn,CRn,CRn},{CRn,CRn,CRn,CRn,"BB_15_Rn",CRn,CRn,CRn,CRn}
 			};
 
         string[,] levelCells = {
