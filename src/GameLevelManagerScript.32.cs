@@ -195,7 +195,7 @@ public partial class GameLevelManagerScript : MonoBehaviour
         string[,] cBottom = new string[,]{ 
             {"act|can_b_0_10_10|tlp_6_0","act|spp","act|spp","act|spp","act|spp","act|spp","act|spp","act|spp","act|can_b_0_10_10|tlp_6_8"},
             {"sto", "sto", "act", "act", "act", "act", "act", "sto", "sto"},
-            {"act|tac_8_8", "act", "act", "act", "act", "act", "act", "act", "act|tac_8_8"},
+            {"act|tac_8_0", "act", "act", "act", "act", "act", "act", "act", "act|tac_8_8"},
             {"act", "act", "act", "act", "sto", "act", "act", "act", "act"},
             {"act", "act", "act", "sto", "sto", "sto", "act", "act", "act"},
             {"act", "act", "act", "act", "sto", "act", "act", "act", "act"},
