@@ -283,6 +283,10 @@ public class InGameWindow : Window
                     // is an int, so the product is computed in float.
                     mainScoreBar.localScale = new Vector3((scoreBarInitialScale/savedLevelScore)*GameControllerScript.score, mainScoreBar.localScale.y, mainScoreBar.localScale.z);
                 }
+                else
+                {
+                    mainScoreBar.localScale = new Vector3(scoreBarInitialScale, mainScoreBar.localScale.y, mainScoreBar.localScale.z);
+                }
             }
             else if (VictoryConditionManager.firstStar> GameControllerScript.score)
             {
