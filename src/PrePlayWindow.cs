@@ -439,9 +439,9 @@ public class PrePlayWindow : Window
                 }
             }
 
-            // This uses CandyOrderCondition without the null check above. Centred x offsets are
+            // A missing CandyOrderCondition counts as zero elements. Centred x offsets are
             // hard-coded for 1, 2 or 3 elements; any other count keeps the old positions.
-            switch (GameControllerScript.CandyOrderCondition.CandyOrderElements.Count)
+            switch (GameControllerScript.CandyOrderCondition == null ? 0 : GameControllerScript.CandyOrderCondition.CandyOrderElements.Count)
             {
                 case 1:
                     candieOrderIcons[0].transform.localPosition = new Vector3(3, -20, 0);
