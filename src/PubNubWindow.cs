@@ -206,9 +206,9 @@ public class PubNubWindow : Window
         PubnubAdapter.CheckInternetConnection(
             new Callback(() => //if connection
             {
-                // The check answers later. If the player has left the map, lives or unlock screens
-                // by then, nothing opens.
-                if (levelMapWindow.WindowActive || buyLivesWindow.WindowActive || unlockNewLevelsWindow.WindowActive)
+                // The check answers later. If the player has left the map, pre-play, lives or unlock
+                // screens by then, nothing opens.
+                if (levelMapWindow.WindowActive || prePlayWindow.WindowActive || buyLivesWindow.WindowActive || unlockNewLevelsWindow.WindowActive)
                 {
                     PreparePubNubWindow(windowType, sourceWindow);
                 }
@@ -348,7 +348,7 @@ public class PubNubWindow : Window
     }
 
     /// <summary>
-    /// Login is treated as done here, so it passes firstCall false, and the pending state is
+    /// Login is treated as done here, so it passes firstCall true, and the pending state is
     /// cleared whatever the result.
     /// </summary>
     public void ShowPubnubWindowAfterFBLogin()
@@ -356,7 +356,7 @@ public class PubNubWindow : Window
         OpenPubNubWindow(
             pubnubWindowCalledType,
             pubnubWindowCaller,
-            false);
+            true);
 
         pubnubWindowCalledType = PubnubWindowType.None;
         pubnubWindowCaller = null;

@@ -124,6 +124,9 @@ public class SocialTests
             Window.pubNubWindow.contactManager.RemoveInboxMessage(null);
             Assert.Equal(3, ContactManager.InboxMessagesCount());
 
+            // The inbox opens from the pre-play screen too.
+            Click("1");
+            Assert.True(Window.prePlayWindow.WindowActive);
             Click("btn_envelope_pn");
             Click("selectall_pn_btn");
             Click("accept_pn_btn");
