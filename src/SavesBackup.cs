@@ -148,7 +148,7 @@ public class SavesBackup : MonoBehaviour
 	private float StrToFloat(string s)
 	{
 		float res;
-		bool parsed = Single.TryParse(s, out res);
+		bool parsed = Single.TryParse(s, System.Globalization.NumberStyles.Float | System.Globalization.NumberStyles.AllowThousands, System.Globalization.CultureInfo.InvariantCulture, out res);
 		return parsed ? res : 0;
 	}
 
