@@ -191,9 +191,9 @@ public class TextEffect : MonoBehaviour
 
         while (Vector3.Distance(transform.position, endPos) > 0.05f)
         {
-            // Steps a fixed moveSpeed whatever the frame time. The loop ends only when a step
-            // lands within 0.05 of endPos, and the defaults 3 / 0.1 take 30 steps.
-            transform.position += direction.normalized * moveSpeed;
+            // Steps a fixed moveSpeed whatever the frame time. The last step stops at endPos,
+            // and the defaults 3 / 0.1 take 30 steps.
+            transform.position = Vector3.MoveTowards(transform.position, endPos, moveSpeed);
 
             yield return new WaitForSeconds(Time.deltaTime);
         }
