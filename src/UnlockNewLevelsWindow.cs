@@ -274,9 +274,8 @@ public class UnlockNewLevelsWindow : Window
                     PPManager.Save();
                 }
                 
-                // The saved penalty is added on every call, on top of the value set in Start, so
-                // questRate grows each time this runs.
-                questRate += PenaltyRate;
+                // questRate is rebuilt from the base rate plus the saved penalty on every call.
+                questRate = GameDefines.questRate + PenaltyRate;
             }
 
             if (DateTime.UtcNow < lastQuestWonTime + questRate)
