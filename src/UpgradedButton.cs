@@ -185,7 +185,8 @@ public class UpgradedButton : MonoBehaviour
             }
             else
             {
-                // Only the tint changes here, so whatever sprite is current is kept.
+                // Without a dedicated sprite, the enabled sprite is reused with a grey tint.
+                Renderer.sprite = EnabledView;
                 Renderer.color = new Color(0.74509805f, 0.74509805f, 0.74509805f);
             }
         }
