@@ -116,9 +116,9 @@ public static class Utils
         }
 
         var fileInfo = new FileInfo(sourcePath);
-        // CombinePathsF strips all spaces, so the destination path loses any spaces in the folder
+        // CombinePathsF keeps spaces here, so the destination path keeps any spaces in the folder
         // or file name.
-        string destPathString = CombinePathsF(true, destPath, resultedName);
+        string destPathString = CombinePathsF(false, destPath, resultedName);
 
         // An existing destination file is never overwritten.
         if (!File.Exists(destPathString))
