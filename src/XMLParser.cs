@@ -169,15 +169,16 @@ public static class XmlParser
 			// Entries of four characters or fewer are treated as empty, like the trailing piece
 			// after the last '|'.
 			var result = new LevelData[levests.Count(item=>item.Length>4)];
+			int n = 0;
 			for (int i = 0; i < levests.Length; i++)
 			{
 				if (levests[i].Length < 5)
 					continue;
 
 				var levelPackNumbers = levests[i].Split(";".ToCharArray());
-				result[i].lvlNum = ConvertStringToInt(levelPackNumbers[0]);
-				result[i].lvlScore = ConvertStringToInt(levelPackNumbers[1]);
-				result[i].lvlStars = ConvertStringToInt(levelPackNumbers[2]);
+				result[n].lvlNum = ConvertStringToInt(levelPackNumbers[0]);
+				result[n].lvlScore = ConvertStringToInt(levelPackNumbers[1]);
+				result[n++].lvlStars = ConvertStringToInt(levelPackNumbers[2]);
 			}
 			return result;
 		}
