@@ -1173,8 +1173,8 @@ public class GameControllerScript : MonoBehaviour
 
             for (int tmpX = candy.positionX - 2; tmpX <= candy.positionX; tmpX++)
             {
-                // Each window of three that contains lantato is tested: its start runs from two
-                // left of lantato to lantato itself, inside the row.
+                // Each window of three that contains the candy is tested: its start runs from two
+                // left of the candy to the candy itself, inside the row.
                 if (tmpX >= 0 && tmpX + 2 < horisontalSize && GameBricks[candy.positionY, tmpX + 1] != null && GameBricks[candy.positionY, tmpX + 2] != null && GameBricks[candy.positionY, tmpX] != null)
                 {
 
@@ -1353,7 +1353,7 @@ public class GameControllerScript : MonoBehaviour
             }
         }
 
-        // The counts exclude lantato itself, so a sum of 4 on one axis is a run of five, which
+        // The counts exclude the candy itself, so a sum of 4 on one axis is a run of five, which
         // becomes a mega candy. Both axes above 1 is an L or T shape with at least three on each
         // arm, which becomes a packed candy. A sum of exactly 3 is a run of four, which becomes a
         // striped candy.
@@ -2213,7 +2213,7 @@ public class GameControllerScript : MonoBehaviour
                     type = TutorialController.Instance.GetType(type);
                 }
 
-                // A shift of 1 spawns lantato one row above its cell, so it visibly falls in.
+                // A shift of 1 spawns the candy one row above its cell, so it visibly falls in.
                 GameBricks[y, x] = CreateGameBrick(y, x, 1, type, brickType, PlaneScript.BrickOrientationEnum.Horisontal);
 
                 if(GameBricks[y,x].BrickSuperType == PlaneScript.BrickSuperTypeEnum.Bomb)
@@ -2303,7 +2303,7 @@ public class GameControllerScript : MonoBehaviour
                     PlaneScript.BrickTypeEnum type = PlaneScript.BrickTypeEnum.GreenBrick;
                     PlaneScript.BrickSuperTypeEnum superType = PlaneScript.BrickSuperTypeEnum.Regular;
                     PlaneScript.BrickOrientationEnum orientation = PlaneScript.BrickOrientationEnum.Horisontal;
-                    // Lantato matrix lists its top row first while grid row 0 is the bottom,
+                    // The candy matrix lists its top row first while grid row 0 is the bottom,
                     // hence the flip: with 9 rows, grid row 0 reads matrix row 8.
                     string str = matrix[verticalSize - i - 1, j];
                     if (str == "MCP")
@@ -2751,7 +2751,7 @@ public class GameControllerScript : MonoBehaviour
         ToffeTornadoCracks2.Clear();
         ToffeTornadoCracksToDelete.Clear();
 
-        // The field matrix is flipped so its row 0 is the bottom row, like GameBricks. Lantato
+        // The field matrix is flipped so its row 0 is the bottom row, like GameBricks. The candy
         // matrix is flipped later in PopulateGameTable.
         gameField_matrix = InvertMatrixOnY(gameField_matrix);
 
@@ -3517,7 +3517,7 @@ public class GameControllerScript : MonoBehaviour
     {
         if (GameBricks[vectorXY.Y, vectorXY.X] != null)
         {
-            // The field counters are adjusted while lantato still has its old type, before it
+            // The field counters are adjusted while the candy still has its old type, before it
             // becomes chocolate.
             DestroyController.AdjustCountOfSpecialElementsOnTheField(GameBricks[vectorXY.Y, vectorXY.X], this);
             GameBricks[vectorXY.Y, vectorXY.X].myRenderer.sprite = Chocolate;
