@@ -120,8 +120,8 @@ public class BoosterWheel : MonoBehaviour
             Transform t = transform.GetChild(i); 
             // Integer division: with 8 sectors each step is 45 degrees; a count that does not
             // divide 360 leaves a gap.
-            float parentPos = (360 / boosterCount) * boosterNum;
-            t.localRotation = Quaternion.Euler(new Vector3(0, 0, -parentPos));
+            float sectorAngle = (360 / boosterCount) * boosterNum;
+            t.localRotation = Quaternion.Euler(new Vector3(0, 0, -sectorAngle));
             boosterNum++;
         }
         //making colliders
@@ -129,21 +129,20 @@ public class BoosterWheel : MonoBehaviour
         boosterNum = 0;
         for (int i = 0; i < boosterCount; i++)
         {
-            float parentPos = (360 / boosterCount) * i;
+            float sectorAngle = (360 / boosterCount) * i;
             // One collider dot per sector border, placed outside the sector radius.
             GameObject dotsParent = new GameObject(); //because I'm not sure we can rotate colliders
             dotsParent.name = "collision dot " + i;
             dotsParent.transform.parent = transform;
             dotsParent.transform.localPosition = new Vector3(0, 0, -2);
-            Transform dotprefab = Instantiate(pointPrefab) as Transform;
-            dotprefab.parent = dotsParent.transform;
-            dotprefab.localPosition = new Vector2(0, radius + 14);
-            Rigidbody2D r = dotprefab.GetComponent<Rigidbody2D>();
-            r.collisionDetectionMode = CollisionDetectionMode2D.Continuous;
+            Transform dot = Instantiate(pointPrefab) as Transform;
+            dot.parent = dotsParent.transform;
+            dot.localPosition = new Vector2(0, radius + 14);
+            dot.GetComponent<Rigidbody2D>().collisionDetectionMode = CollisionDetectionMode2D.Continuous;
             // Offset by half a sector, e.g. 22 degrees for 8 sectors, so each dot sits between two
             // sectors.
-            dotsParent.transform.localRotation = Quaternion.Euler(new Vector3(0, 0, parentPos + (360 / (boosterCount * 2))));
-            dotsColliders[boosterNum] = dotprefab.GetComponent<BoxCollider2D>();
+            dotsParent.transform.localRotation = Quaternion.Euler(new Vector3(0, 0, sectorAngle + (360 / (boosterCount * 2))));
+            dotsColliders[boosterNum] = dot.GetComponent<BoxCollider2D>();
             boosterNum++;
         }
     }

@@ -228,23 +228,23 @@ public class LevelSelectWindow : Window
             }
             // Page under the view from the holder's x; only it and the next page stay active, and
             // the pages just outside are turned off.
-            int aa = (int)selLevWindowsHolder.transform.localPosition.x / -100;
-            aa = Mathf.Clamp(aa, 0, 11);
-            if (!allLevelSelectWindows[aa].activeSelf)
+            int pageIndex = (int)selLevWindowsHolder.transform.localPosition.x / -100;
+            pageIndex = Mathf.Clamp(pageIndex, 0, 11);
+            if (!allLevelSelectWindows[pageIndex].activeSelf)
             {
-                allLevelSelectWindows[aa].SetActive(true);
+                allLevelSelectWindows[pageIndex].SetActive(true);
             }
-            if (aa < 11 && !allLevelSelectWindows[aa + 1].activeSelf)
+            if (pageIndex < 11 && !allLevelSelectWindows[pageIndex + 1].activeSelf)
             {
-                allLevelSelectWindows[aa + 1].SetActive(true);
+                allLevelSelectWindows[pageIndex + 1].SetActive(true);
             }
-            if (aa > 0 && allLevelSelectWindows[aa - 1].activeSelf)
+            if (pageIndex > 0 && allLevelSelectWindows[pageIndex - 1].activeSelf)
             {
-                allLevelSelectWindows[aa - 1].SetActive(false);
+                allLevelSelectWindows[pageIndex - 1].SetActive(false);
             }
-            if (aa < 10 && allLevelSelectWindows[aa + 2].activeSelf)
+            if (pageIndex < 10 && allLevelSelectWindows[pageIndex + 2].activeSelf)
             {
-                allLevelSelectWindows[aa + 2].SetActive(false);
+                allLevelSelectWindows[pageIndex + 2].SetActive(false);
             }
         }
         else if (transform.position != offPosition)

@@ -173,8 +173,8 @@ public class PPManager : MonoBehaviour
     //gets last added time by enum key. if such isn't saved - returns currrent utc time minus cool down (see in GameDefines)
     public static DateTime GetLastEventTime(TimeType timeType)
     {
-        string json = PlayerPrefs.GetString(LAST_ADDED_TIME + timeType, String.Empty);
-        if (json == string.Empty)
+        string storedTicks = PlayerPrefs.GetString(LAST_ADDED_TIME + timeType, String.Empty);
+        if (storedTicks == string.Empty)
         {
             // With no saved time the event is treated as just due, since the returned time is a
             // full cooldown in the past.
@@ -184,9 +184,7 @@ public class PPManager : MonoBehaviour
         else
         {
             // The stored value is raw ticks, and a non-numeric string throws here.
-            long eventTimeTicks = Convert.ToInt64(json);
-            DateTime eventTime = new DateTime(eventTimeTicks);
-            return eventTime;
+            return new DateTime(Convert.ToInt64(storedTicks));
         }
     }
 

@@ -220,8 +220,7 @@ public class Window : MonoBehaviour
 
     protected void InvokeWindow(GameObject window)
     {
-        ChangeWindowState button = new ChangeWindowState { newWindow = window };
-        Events.instance.Raise(button);
+        Events.instance.Raise(new ChangeWindowState { newWindow = window });
     }
 
     protected void InvokeWindow(Window window)

@@ -165,17 +165,17 @@ public static class XmlParser
 	{
 		try
 		{
-			var levests = text.Split("|".ToCharArray());
+			var levelEntries = text.Split("|".ToCharArray());
 			// Entries of four characters or fewer are treated as empty, like the trailing piece
 			// after the last '|'.
-			var result = new LevelData[levests.Count(item=>item.Length>4)];
+			var result = new LevelData[levelEntries.Count(item=>item.Length>4)];
 			int n = 0;
-			for (int i = 0; i < levests.Length; i++)
+			for (int i = 0; i < levelEntries.Length; i++)
 			{
-				if (levests[i].Length < 5)
+				if (levelEntries[i].Length < 5)
 					continue;
 
-				var levelPackNumbers = levests[i].Split(";".ToCharArray());
+				var levelPackNumbers = levelEntries[i].Split(";".ToCharArray());
 				result[n].lvlNum = ConvertStringToInt(levelPackNumbers[0]);
 				result[n].lvlScore = ConvertStringToInt(levelPackNumbers[1]);
 				result[n++].lvlStars = ConvertStringToInt(levelPackNumbers[2]);
