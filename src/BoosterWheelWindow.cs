@@ -172,8 +172,7 @@ public class BoosterWheelWindow : Window
         {
             effect.Play(true);
             yield return new WaitForSeconds(0.5f);
-            var newPos = new Vector3(UnityEngine.Random.Range(-35, 35), UnityEngine.Random.Range(-35, 35), -10);
-            effect.transform.localPosition = newPos;
+            effect.transform.localPosition = new Vector3(UnityEngine.Random.Range(-35, 35), UnityEngine.Random.Range(-35, 35), -10);
             effect.Stop();
             effect.Clear();
         }

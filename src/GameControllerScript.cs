@@ -749,16 +749,12 @@ public class GameControllerScript : MonoBehaviour
 
     public static int LoadScore(int level)
     {
-        string scoreKey = "level_" + level;
-
-        return PlayerPrefs.GetInt(scoreKey, 0);
+        return PlayerPrefs.GetInt("level_" + level, 0);
     }
 
     public static int LoadStars(int level)
     {
-        string scoreKey = "stars_" + level;
-
-        return PlayerPrefs.GetInt(scoreKey, 0);
+        return PlayerPrefs.GetInt("stars_" + level, 0);
     }
 
     /// <summary>
@@ -873,8 +869,7 @@ public class GameControllerScript : MonoBehaviour
         PlaneScript gameBrick = GetElementFromPool();
 
 
-        Vector3 pos = this.GetBrickPosition(x, y + shift);
-        gameBrick.transform.position = pos;
+        gameBrick.transform.position = this.GetBrickPosition(x, y + shift);
 
         PlaneScript newBrick = gameBrick;
 
@@ -2898,9 +2893,7 @@ public class GameControllerScript : MonoBehaviour
 
         for (int i = 0; i < actual_candies_count; i++)
         {
-            PlaneScript.BrickSuperTypeEnum newBrickSuperType = PlaneScript.BrickSuperTypeEnum.Striped;
-
-            ConvertRegularCandyToSuperOnRandomPosition(newBrickSuperType, regularCandies);
+            ConvertRegularCandyToSuperOnRandomPosition(PlaneScript.BrickSuperTypeEnum.Striped, regularCandies);
             ScoreManager.GetScoreManager().Bonus(3000);
         }
     }
@@ -3369,8 +3362,7 @@ public class GameControllerScript : MonoBehaviour
         }
         for (int n = 0; n < foundedMatches.Count; n++)
         {
-            Match tmpMatch = (Match)foundedMatches[n];
-            ScoreManager.GetScoreManager().CalcMatch(tmpMatch);
+            ScoreManager.GetScoreManager().CalcMatch((Match)foundedMatches[n]);
         }
 
     }

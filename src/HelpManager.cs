@@ -92,8 +92,7 @@ public class HelpManager : MonoBehaviour {
 	{
 		// Searches the child Button components on every call and matches them by their buttonText
 		// value.
-		Button[] array = gameObject.GetComponentsInChildren<Button>();
-		foreach( Button el in array )
+		foreach( Button el in gameObject.GetComponentsInChildren<Button>() )
 		{
 			if( el.buttonText == "Next" )
 			{
@@ -105,8 +104,7 @@ public class HelpManager : MonoBehaviour {
 	}
 	private Button GetPrevButton()
 	{
-		Button[] array = gameObject.GetComponentsInChildren<Button>();
-		foreach( Button el in array )
+		foreach( Button el in gameObject.GetComponentsInChildren<Button>() )
 		{
 			if( el.buttonText == "Prev" )
 			{

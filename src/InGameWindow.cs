@@ -853,8 +853,7 @@ public class InGameWindow : Window
     IEnumerator StarEffect(SpriteRenderer star)
     {
         int effectStrength=2;
-        Vector3 newScale=star.transform.localScale+new Vector3(effectStrength,effectStrength,effectStrength);
-        star.transform.localScale=newScale;
+        star.transform.localScale+=new Vector3(effectStrength,effectStrength,effectStrength);
         star.gameObject.GetComponentInChildren<ParticleSystem>().Play();
         // The alpha is eased toward 1 at a rate of 50 per second. Once the alpha reaches 1, the
         // added scale drops to zero and the star returns to scale 1. Because this loop ends only
@@ -863,8 +862,7 @@ public class InGameWindow : Window
         {
             float myAlpha=star.color.a;
             myAlpha=Mathf.Lerp(myAlpha, 1f, Time.deltaTime*50);
-            Color newColor=new Color(star.color.r, star.color.g, star.color.b, myAlpha);
-            star.color=newColor;
+            star.color=new Color(star.color.r, star.color.g, star.color.b, myAlpha);
             star.transform.localScale+=new Vector3(effectStrength,effectStrength,effectStrength)-new Vector3(myAlpha, myAlpha, myAlpha)*effectStrength;
             yield return null;
         }

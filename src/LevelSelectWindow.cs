@@ -48,10 +48,8 @@ public class LevelSelectWindow : Window
             {
                 GameObject tempObj = (GameObject)Object.Instantiate(mainSelLevWindowPrefab, new Vector3(0f, 0f, 0f), Quaternion.identity);
                 tempObj.transform.parent = selLevWindowsHolder.transform;
-                tempObj.transform.localPosition = new Vector3((float)(k * 100), 0f, 0f);
-                Button[] kids = tempObj.GetComponentsInChildren<Button>();
-                Button[] array = kids;
-                foreach (Button button in array)
+                tempObj.transform.localPosition = new Vector3(k * 100, 0f, 0f);
+                foreach (Button button in tempObj.GetComponentsInChildren<Button>())
                 {
                     int L = k * 12 + button.buttonNum;
                     SetLevelButtonIcon(button, L);
@@ -106,8 +104,7 @@ public class LevelSelectWindow : Window
         // Clamped because a missing save (0) gives a negative page index.
         winWindowLastlevelWindowNumber = Mathf.Clamp(winWindowLastlevelWindowNumber, 0, 100);
         Button[] kids = allLevelSelectWindows[winWindowLastlevelWindowNumber].GetComponentsInChildren<Button>(true);
-        Button[] array = kids;
-        foreach (Button button in array)
+        foreach (Button button in kids)
         {
             if (button.level == lastLevel)
             {
@@ -118,9 +115,7 @@ public class LevelSelectWindow : Window
         winWindowLastlevelWindowNumber = (currentLevel - 1) / 12;
         winWindowLastlevelWindowNumber = Mathf.Clamp(winWindowLastlevelWindowNumber, 0, 100);
         kids = allLevelSelectWindows[winWindowLastlevelWindowNumber].GetComponentsInChildren<Button>(true);
-        kids = allLevelSelectWindows[winWindowLastlevelWindowNumber].GetComponentsInChildren<Button>(true);
-        Button[] array2 = kids;
-        foreach (Button button2 in array2)
+        foreach (Button button2 in kids)
         {
             if (button2.level == currentLevel)
             {
@@ -224,7 +219,7 @@ public class LevelSelectWindow : Window
             {
                 // Once released, the holder eases toward its page slot at x = -100 * windowNumber;
                 // within 0.5 units it stops.
-                selLevWindowsHolder.transform.localPosition = Vector3.Lerp(selLevWindowsHolder.transform.localPosition, new Vector3((float)(-100 * windowNumber), 0f, -5f), Time.deltaTime * 5f);
+                selLevWindowsHolder.transform.localPosition = Vector3.Lerp(selLevWindowsHolder.transform.localPosition, new Vector3(-100 * windowNumber, 0f, -5f), Time.deltaTime * 5f);
             }
             // Page under the view from the holder's x; only it and the next page stay active, and
             // the pages just outside are turned off.

@@ -125,15 +125,13 @@ public class PPManager : MonoBehaviour
     //gets boolean, which indicated, wheather facebook account have been connected or not
     public static bool GetFBWasConnectedOnce()
     {
-        int wasConnected = PlayerPrefs.GetInt(WAS_CONNECTED_ONCE_KEY, 0);
-        return wasConnected == 1;
+        return PlayerPrefs.GetInt(WAS_CONNECTED_ONCE_KEY, 0) == 1;
     }
 
     //sets boolean, which indicated, wheather facebook account have been connected or not
     public static void SetFBWasConnectedOnce(bool wasConnected)
     {
-        int wasConnectedInt = wasConnected ? 1 : 0;
-        PlayerPrefs.SetInt(WAS_CONNECTED_ONCE_KEY, wasConnectedInt);
+        PlayerPrefs.SetInt(WAS_CONNECTED_ONCE_KEY, wasConnected ? 1 : 0);
         Save();
     }
 

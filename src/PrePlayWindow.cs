@@ -180,8 +180,7 @@ public class PrePlayWindow : Window
                 break;
 
             case "restart_btn":
-                int i = GameControllerScript.currentLevel;
-                StartLevel(i);
+                StartLevel(GameControllerScript.currentLevel);
 
                 break;
 

@@ -101,9 +101,7 @@ public class ScoreManager
         }
 
         // Jelly points show no floating text.
-        int scores = rate * JellyMatch;
-
-        Scores += scores;
+        Scores += rate * JellyMatch;
 
         ApplyScores();
     }

@@ -92,8 +92,7 @@ public class ServerTime : MonoBehaviour
         {
             if (callback != null)
             {
-                int time = ConvertStringToInt(www.text);
-                callback(time);
+                callback(ConvertStringToInt(www.text));
                 callback = null;
             }
         }

@@ -38,8 +38,7 @@ public class SubMenuWindow : Window
             _serverIdLabel.transform.localPosition = new Vector3(-19f, 104f, 0f);
         }
         
-        var newPosition = new Vector3(40f, -33f, -1f);
-        btnPrivacyPolicy.localPosition = newPosition; 
+        btnPrivacyPolicy.localPosition = new Vector3(40f, -33f, -1f);
         
         // Registers this instance in the static Window slot so other windows can reach the pause
         // menu.

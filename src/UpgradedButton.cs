@@ -291,8 +291,7 @@ public class UpgradedButton : MonoBehaviour
 
         // A release counts as a tap only when it lies within tapMargin world units of the press
         // point.
-        bool res = Vector2.Distance(ClickPos, GetCurrMousePos()) < tapMargin;
-        return res;
+        return Vector2.Distance(ClickPos, GetCurrMousePos()) < tapMargin;
     }
 
     protected Vector2 GetCurrMousePos()

@@ -193,8 +193,7 @@ public static class Utils
 
     public static string CombinePathsF(bool removeWhitespaces, params string[] paths)
     {
-        string path = CombinePathsB(removeWhitespaces,paths);
-        return path.Replace(@"\", "/");        
+        return CombinePathsB(removeWhitespaces,paths).Replace(@"\", "/");
     }
 
     public static bool LinesContains(System.Collections.Generic.IEnumerable<string> file, string str)
