@@ -396,7 +396,7 @@ public class Background : Window, ILivesLabelHolder
         foreach (TextMesh label in livesCountLabels)
         {
             if (label != null)
-                label.text = lives >= 5 ? "MAX" : lives.ToString();
+                label.text = lives >= LivesCounter.maxLives ? "MAX" : lives.ToString();
         }
 
         buyLivesWindow.UpdateLivesCounter(lives);

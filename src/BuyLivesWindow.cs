@@ -98,7 +98,7 @@ public class BuyLivesWindow : Window
 
 		// A refill is offered only below 5 lives; at 5 or more the message is shown and the window
 		// closes.
-		if(LivesCounter.CurrLives < 5)
+		if(LivesCounter.CurrLives < LivesCounter.maxLives)
 		{
 			PurchaseManager.Instance.DoPurchase(PurchaseManager.Instance.GetContainerBuySkuName("Max_Lives"), delegate(){
 				LivesCounter.SetMaxLives();
@@ -127,7 +127,7 @@ public class BuyLivesWindow : Window
 		{
 		case "lives_btn":
 			
-			if(LivesCounter.CurrLives < 5)
+			if(LivesCounter.CurrLives < LivesCounter.maxLives)
 			{
 				Events.instance.Raise(new ChangeWindowState {
 					newWindow = gameObject

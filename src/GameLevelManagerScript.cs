@@ -54,11 +54,10 @@ public partial class GameLevelManagerScript : MonoBehaviour {
 	}
 	
 	/// <summary>
-	/// Highest designed level; isLevelLocked and isLevelUnderConstruction repeat the value 65
-	/// rather than calling this method.
+	/// Highest designed level; isLevelLocked and isLevelUnderConstruction use it as their bound.
 	/// </summary>
 	public static int MaxLevel() {
-		return 65;
+		return GameDefines.MaxLevel;
 	}
 	
 	/// <summary>
@@ -184,7 +183,7 @@ public partial class GameLevelManagerScript : MonoBehaviour {
         }
         // Level 66 is always reported locked, even if level 65 has a score, because 65 is the last
         // designed level returned by MaxLevel.
-        if (prevLevel == 65)
+        if (prevLevel == MaxLevel())
         {
             return true;
         }
@@ -192,12 +191,11 @@ public partial class GameLevelManagerScript : MonoBehaviour {
     }
 
     /// <summary>
-    /// Anything above 65 counts as under construction; this bound matches MaxLevel and the check
-    /// above, so the three must change together.
+    /// Anything above MaxLevel, 65, counts as under construction.
     /// </summary>
     public bool isLevelUnderConstruction(int level)
     {
-        if (level > 65)
+        if (level > MaxLevel())
         {
             return true;
         }

@@ -35,7 +35,7 @@ public class LevelFlowTests
         for (int i = 1; i <= 10; i++)
         {
             Engine.SetPointer(Camera.main.WorldToScreenPoint(Vector3.Lerp(from, to, i / 10f)), true);
-            Device.Wait(0.02f);
+            Device.Wait(Program.FrameLength);
         }
         Engine.SetPointer(Camera.main.WorldToScreenPoint(to), false);
         Device.Wait(0.1f);
