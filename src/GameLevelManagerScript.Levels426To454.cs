@@ -188,8 +188,7 @@ public partial class GameLevelManagerScript : MonoBehaviour {
 		BoosterManager.SetBoosterState(Add5MovesBooster.ClassName, true);
 		BoosterManager.SetBoosterState(DestroyCandyBooster.ClassName, true);
 		BoosterManager.SetBoosterState(FreeMoveCandyBooster.ClassName, true);
-		// BombChillerBooster is not set here. Its state therefore comes from whatever set it last,
-		// since this stage does not change it.
+		// BombChillerBooster is not set here, so it stays off from the reset in LoadLevel.
 		BoosterManager.SetBoosterState(StartWithChocolateCandyBooster.ClassName, true);
 		BoosterManager.SetBoosterState(StartWithStripedAndWrapedCandyBooster.ClassName, true);
 		BoosterManager.SetBoosterState(Add5SecondBooster.ClassName, false);
