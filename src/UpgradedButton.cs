@@ -185,7 +185,8 @@ public class UpgradedButton : MonoBehaviour
             }
             else
             {
-                // Only the tint changes here, so whatever sprite is current is kept.
+                // Without a dedicated sprite, the enabled sprite is reused with a grey tint.
+                Renderer.sprite = EnabledView;
                 Renderer.color = new Color(0.74509805f, 0.74509805f, 0.74509805f);
             }
         }
@@ -290,8 +291,7 @@ public class UpgradedButton : MonoBehaviour
 
         // A release counts as a tap only when it lies within tapMargin world units of the press
         // point.
-        bool res = Vector2.Distance(ClickPos, GetCurrMousePos()) < tapMargin;
-        return res;
+        return Vector2.Distance(ClickPos, GetCurrMousePos()) < tapMargin;
     }
 
     protected Vector2 GetCurrMousePos()
