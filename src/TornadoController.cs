@@ -29,13 +29,10 @@ public class TornadoController : MonoBehaviour
             return;
         }
 
-        float step = speed * Time.deltaTime;
-        if (Vector3.Distance(transform.position, target) > step)
+        transform.position = Vector3.MoveTowards(transform.position, target, speed * Time.deltaTime);
+        if (transform.position == target)
         {
-            transform.position = Vector3.Lerp(transform.position, target, step / Vector3.Distance(transform.position, target));
-            return;
+            tornado.IsMoving = false;
         }
-        transform.position = target;
-        tornado.IsMoving = false;
     }
 }
