@@ -32,11 +32,9 @@ public class SyncScoresManager : MonoBehaviour
     private void Awake()
     {
         Instance = this;
-        // The "FirstSync" key exists only after the first launch, so _firstSync is true exactly
-        // once per install, and the server coin value is then adopted as is.
+        // The "FirstSync" key exists only after the first sync that succeeded, so _firstSync is
+        // true until then, and the server coin value is then adopted as is.
         _firstSync = !PlayerPrefs.HasKey("FirstSync");
-        if (_firstSync)
-            PlayerPrefs.SetString("FirstSync", "Done");
     }
 
     private void Start()
@@ -121,6 +119,7 @@ public class SyncScoresManager : MonoBehaviour
             // Only on the first sync does the server coin count overwrite the local one; later
             // syncs keep local coins and push them back up.
             PurchaseManager.Instance.Coins = data.Coins;
+            PlayerPrefs.SetString("FirstSync", "Done");
         }
 
         // Any coin or score difference from the server marks the data for upload; levels beyond

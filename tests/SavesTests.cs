@@ -47,7 +47,9 @@ public class SavesTests
             Online(server.Url, () =>
             {
                 Device.Run(WinAndQuit, LosePrefsAndStart);
-                Device.Run(NewPhone);
+                // Coins the player holds on the server, bought on another phone.
+                server.Players["alice01"].Coins = 250;
+                Device.Run(FirstStartSignedOut, NewPhone);
             });
         }
     }
@@ -72,6 +74,12 @@ public class SavesTests
         Assert.Contains("highScoreLabel: Highscore: 1500", Program.Show());
     }
 
+    static void FirstStartSignedOut()
+    {
+        LevelFlowTests.ToMap();
+        Engine.Shutdown();
+    }
+
     static void NewPhone()
     {
         LevelFlowTests.ToMap();
@@ -79,6 +87,8 @@ public class SavesTests
         Assert.True(Program.Click("btn_connect_to_facebook"));
         Device.Wait(1f);
         Assert.Contains("level_btn [2, 0 stars]", Program.Show());
+        // The first sync, not the first start, takes the server's coins.
+        Assert.Equal(250, PurchaseManager.Instance.Coins);
         Click("1");
         Assert.Contains("highScoreLabel: Highscore: 1500", Program.Show());
     }
